@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using Newtonsoft.Json;
+
+namespace Library
+{
+    public class AuthenticationService : IAuthenticationService
+    {
+        IAuthenticationSessionStore _authenticationSessionStore;
+
+        public AuthenticationService(IAuthenticationSessionStore authenticationSessionStore)
+        {
+            _authenticationSessionStore = authenticationSessionStore;
+        }
+
+        public bool IsAuthenticated
+        {
+            get
+            {
+                var authenticationSession = _authenticationSessionStore.Get();
+
+                if(authenticationSession == null)
+                {
+                    return false;
+                }
+
+                // A session that expires within the next ten minutes already counts as signed out.
+                return authenticationSession.ExpirationDate > DateTime.UtcNow.AddMinutes(10);
+            }
+        }
+
+        public void LogOut()
+        {
+             _authenticationSessionStore.Delete();
+        }
+
+        /// <summary>
+        /// Blocks on .Result until the token request completes. On a password grant, the session is
+        /// stored only when the response carries no error text.
+        /// </summary>
+        public AuthenticationSession Authenticate(AuthenticationCredentials credentials)
+        {
+            using (var client = new HttpClient())
+            {
+                var content = new FormUrlEncodedContent(new[] 
+                {
+                    new KeyValuePair<string, string>("grant_type", "password"),
+                    new KeyValuePair<string, string>("username", credentials.UserName),
+                    new KeyValuePair<string, string>("password", credentials.Password)
+                });
+
+                var task = client.PostAsync("https://api.sample-host.example/token", content);
+
+                var response = task.Result;
+
+                var contentString = response.Content.ReadAsStringAsync().Result;
+
+                var authenticationSession =  JsonConvert.DeserializeObject<AuthenticationSession>(contentString);
+
+                // Null and empty Error both mean success; only then is the session written to the
+                // store.
+                if(authenticationSession.Error == null || authenticationSession.Error.Equals(string.Empty))
+                {
+                    _authenticationSessionStore.Save(authenticationSession);
+                }
+
+                // Failed sign-ins are returned too, so callers must check Error and
+                // ErrorDescription.
+                return authenticationSession;
+            }
+        }
+
+        public IAuthenticationSession GetSession()
+        {
+            return _authenticationSessionStore.Get();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Library
+{
+    /// <summary>
+    /// Keeps the one saved application profile.
+    /// </summary>
+    public interface IMobileApplicationProfileStore
+    {
+
+        IMobileApplicationProfile Get();
+
+        void Save(IMobileApplicationProfile appVersion);
+
+        void Delete();
+
+    }
+  
+}
