@@ -50,7 +50,7 @@ namespace Library
                     new KeyValuePair<string, string>("password", credentials.Password)
                 });
 
-                var task = client.PostAsync("https://api.sample-host.example/token", content);
+                var task = client.PostAsync(Configuration.BASE_URL + "token", content);
 
                 var response = task.Result;
 

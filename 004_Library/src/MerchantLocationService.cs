@@ -15,9 +15,7 @@ namespace Library
 
         public async Task<IList<MerchantLocation>> GetByAppId(Guid appId)
         {
-            // The base address already ends with "/", so the joined path holds a double slash
-            // before "api".
-            var uri = "https://api.sample-host.example/" + "/api/MerchantLocation/GetByApplicationId/" + appId.ToString() + "/";
+            var uri = Configuration.BASE_URL + "api/MerchantLocation/GetByApplicationId/" + appId.ToString() + "/";
             HttpClient httpClient = new HttpClient(new NativeMessageHandler());
             // GetStringAsync throws on a non-success status code, so callers see an exception, not
             // an empty list.
@@ -32,7 +30,7 @@ namespace Library
         /// </summary>
         public async Task<IList<MerchantLocation>> GetSitesForToday(Guid appId)
         {
-            var uri = "https://api.sample-host.example/" + "/api/MerchantLocation/GetLocationSitesForToday/" + appId.ToString() + "/";
+            var uri = Configuration.BASE_URL + "api/MerchantLocation/GetLocationSitesForToday/" + appId.ToString() + "/";
             HttpClient httpClient = new HttpClient(new NativeMessageHandler());
             var json = await httpClient.GetStringAsync(uri);
             var response = JsonConvert.DeserializeObject<MerchantLocationsResult>(json);

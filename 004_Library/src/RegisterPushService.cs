@@ -18,7 +18,7 @@ namespace Library
         /// </summary>
         public string RegisterPush(RegisterPushRequest registerPushRequest)
         {
-            var uri = "https://api.sample-host.example/" + "api/App/RegisterPush/";
+            var uri = Configuration.BASE_URL + "api/App/RegisterPush/";
 
             using (var client = new HttpClient(new NativeMessageHandler()))
             {
