@@ -14,6 +14,7 @@ using Android.Views.Animations;
 namespace Android.Interfaces
 
 {
+    using Animation = Android.Views.Animations.Animation;
 
     public class AccountView : Java.Lang.Object, IAccountView, GestureDetector.IOnGestureListener {
         
@@ -235,7 +236,7 @@ namespace Android.Interfaces
                         dialog.SetView(layout);
                         // The request carries the current password plus the new one twice;
                         // matching the two new entries is left to the user service.
-                        dialog.SetPositiveButton("Change", (object sender2, DialogClickEventArgs e2) => {
+                        dialog.SetPositiveButton("Change", async (object sender2, DialogClickEventArgs e2) => {
                             try
                             {
                                 IAuthenticationService authenticationService = AutofacApp.Container.Resolve<IAuthenticationService>();
@@ -245,7 +246,7 @@ namespace Android.Interfaces
                                 updateUserRequest.CurrentPassword = currentPassword.Text;
                                 updateUserRequest.Password = newPassword.Text;
                                 updateUserRequest.ConfirmPassword = confirmNewPassword.Text;
-                                userService.UpdateUser(session, updateUserRequest);
+                                await userService.UpdateUser(session, updateUserRequest);
                                 Android.App.AlertDialog.Builder alert2;
                                 Android.App.Dialog dialog2 = null;
                                 alert2 = new Android.App.AlertDialog.Builder(AutofacApp.MainActivity);
@@ -488,10 +489,10 @@ namespace Android.Interfaces
                     case CardType.Amex:
                         imageId = Resource.Drawable.amex120;
                         break;
-                    case CardType.Discover:
+                    case CardType.Disc:
                         imageId = Resource.Drawable.discover120;
                         break;
-                    case CardType.Mastercard:
+                    case CardType.Master:
                         imageId = Resource.Drawable.mastercard120;
                         break;
                     case CardType.Visa:
@@ -582,7 +583,7 @@ namespace Android.Interfaces
                                 request.LastName = textView.Text;
                                 break;
                             case UPDATE_USER_TYPES.BIRTHDAY:
-                                //do nothing
+                                request.BirthDate = DateTime.Parse(textView.Text);
                                 break;
                         }
                         await userService.UpdateUser(authenticationService.GetSession(), request);

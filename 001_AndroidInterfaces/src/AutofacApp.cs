@@ -128,6 +128,9 @@ namespace Android.Interfaces
 
 		static void PreloadImage()
 		{
+			// AppContext is not set yet here, so the resources come from the application context.
+			Bitmap background = BitmapFactory.DecodeResource(Application.Context.Resources, AppConfiguration.BackgroundImageResource);
+			AppConfiguration.BlurredBackgroundImage = StackBlur.GetBlurredBitmap(background, 25);
 		}
 	}
 }

@@ -166,11 +166,11 @@ namespace Android.Interfaces
                     storeListView = view.FindViewById<ListView>(Resource.Id.storeListView);
                     storeListView.ItemClick += (object sender, AdapterView.ItemClickEventArgs e) =>
                     {
-                        if (!AutofacApp.AppConfiguration.IsFoodTruck)
+                        if (locations != null)
                         {
                             // locations holds the same order as the adapter's rows, because both
                             // are replaced together in UpdateLocations and HandleLocationChanged.
-                            if (locations != null && locations.Count >= e.Position && locations[e.Position] != null)
+                            if (!AutofacApp.AppConfiguration.IsFoodTruck && locations.Count >= e.Position && locations[e.Position] != null)
                             {
                                 _mainScreen.SelectedLocation(locations[e.Position]);
                                 _mainScreen.HideStores();

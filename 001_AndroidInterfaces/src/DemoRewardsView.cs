@@ -100,7 +100,7 @@ namespace Android.Interfaces
                     // UpdateAuthentication then refetches the user so the pager picks up the card.
                     addVirtualCardButton.Click += async (sender, e) =>
                     {
-                        await userService.CreateRewardCard(authenticationService.GetSession(), AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0]);
+                        userService.CreateRewardCard(authenticationService.GetSession(), AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0]);
                         UpdateAuthentication();
                     };
 
@@ -275,13 +275,6 @@ namespace Android.Interfaces
             // The pager is looked up on every refresh.
             rewardCardsScrollView = view.FindViewById<Android.Support.V4.View.ViewPager>(Resource.Id.rewardCardsScrollView);
 
-            // The page indicator is bound only when the pager already holds an adapter.
-            if (rewardCardsScrollView.Adapter != null)
-            {
-                var indicator = view.FindViewById<CirclePageIndicator>(Resource.Id.titles);
-                indicator.SetViewPager(rewardCardsScrollView);
-            }
-
             // When LoyaltyAccounts is null, the add-card controls and the pager keep whatever
             // visibility they had before.
             if (userInfo.LoyaltyAccounts != null)
@@ -301,6 +294,13 @@ namespace Android.Interfaces
                     addVirtualCardButtonText.Visibility = ViewStates.Visible;
                     rewardCardsScrollView.Visibility = ViewStates.Gone;
                 }
+            }
+
+            // The page indicator is bound once the pager holds its adapter.
+            if (rewardCardsScrollView.Adapter != null)
+            {
+                var indicator = view.FindViewById<CirclePageIndicator>(Resource.Id.titles);
+                indicator.SetViewPager(rewardCardsScrollView);
             }
         }
 

@@ -21,6 +21,8 @@ using Android.App;
 
 namespace Android.Interfaces
 {
+	using Animation = Android.Views.Animations.Animation;
+
 	/// <summary>
 	/// Main screen used when the rewards feature is off. It keeps one chosen store, opens the
 	/// rewards, history, account and store screens as overlays on its own layout, and sends the

@@ -10,6 +10,8 @@ using Android.Graphics.Drawables;
 
 namespace Android.Interfaces
 {
+	using Animation = Android.Views.Animations.Animation;
+
 	/// <summary>
 	/// Main screen used when only rewards are on. It has three image buttons in place of gestures,
 	/// so it has no gesture state, and SelectedLocation and HideOrderHistory do nothing.

@@ -18,6 +18,8 @@ using Android.Locations;
 
 namespace Android.Interfaces
 {
+    using Animation = Android.Views.Animations.Animation;
+
     /// <summary>
     /// Contract the main screen exposes to the panels it opens, so they can close themselves and
     /// report a chosen store.

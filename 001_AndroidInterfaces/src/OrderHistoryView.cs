@@ -12,6 +12,8 @@ using Autofac;
 
 namespace Android.Interfaces
 {
+    using Animation = Android.Views.Animations.Animation;
+
     /// <summary>
     /// Lazily builds the order-history screen; implements the gesture listener itself so a left
     /// swipe on the root view can return home.

@@ -862,6 +862,255 @@ namespace Android.Interfaces
 			public static int vpi__tab_unselected_holo;
 			
 			public static int vpi__tab_unselected_pressed_holo;
+			
+			static Drawable()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Drawable()
+			{
+			}
+		}
+		
+		public partial class Id
+		{
+			
+			public static int accountImageButton;
+			
+			public static int addButton;
+			
+			public static int addCardButton;
+			
+			public static int addVirtualCardButton;
+			
+			public static int addVirtualCardText;
+			
+			public static int agreeToTermsTextView;
+			
+			public static int AuthView;
+			
+			public static int backArrowImageButton;
+			
+			public static int background;
+			
+			public static int backgroundImageView;
+			
+			public static int backgroundViewImage;
+			
+			public static int balanceText;
+			
+			public static int birthdayTextView;
+			
+			public static int btnBirthday;
+			
+			public static int btnFirstName;
+			
+			public static int btnLastName;
+			
+			public static int cancelButton;
+			
+			public static int cardBackgroundImage;
+			
+			public static int cardImage;
+			
+			public static int cardNumberText;
+			
+			public static int cardTypeNumberTextView;
+			
+			public static int changePasswordButton;
+			
+			public static int creditCardLogoImage;
+			
+			public static int dateAndTimeText;
+			
+			public static int dateOfBirthText;
+			
+			public static int emailText;
+			
+			public static int emailTextView;
+			
+			public static int expirationDateTextView;
+			
+			public static int firstNameText;
+			
+			public static int firstNameTextView;
+			
+			public static int footerView;
+			
+			public static int forgotPasswordButton;
+			
+			public static int headerLayout;
+			
+			public static int historyListView;
+			
+			public static int homeButton;
+			
+			public static int infoButton;
+			
+			public static int InputDialogCancelButton;
+			
+			public static int InputDialogEditText;
+			
+			public static int InputDialogSubmitButton;
+			
+			public static int lastNameText;
+			
+			public static int lastNameTextView;
+			
+			public static int llStoreButtons;
+			
+			public static int loadButton;
+			
+			public static int locationAddress;
+			
+			public static int locationDistance;
+			
+			public static int locationHours;
+			
+			public static int locationName;
+			
+			public static int locationNameText;
+			
+			public static int locationPhoneNumber;
+			
+			public static int logoBackgroundBottomImage;
+			
+			public static int logoBackgroundImage;
+			
+			public static int logoImage;
+			
+			public static int loyaltyAccountNumberText;
+			
+			public static int mapButton;
+			
+			public static int nearestButton;
+			
+			public static int nonAuthView;
+			
+			public static int orderButton;
+			
+			public static int orderDetailsText;
+			
+			public static int orderRoundButton;
+			
+			public static int orderView;
+			
+			public static int passwordConfirmText;
+			
+			public static int passwordText;
+			
+			public static int paymentMethodsListView;
+			
+			public static int pinText;
+			
+			public static int pointsText;
+			
+			public static int priceText;
+			
+			public static int registerButton;
+			
+			public static int rewardCardsScrollView;
+			
+			public static int rewardsButton;
+			
+			public static int rewardsImageButton;
+			
+			public static int signInButton;
+			
+			public static int signOutButton;
+			
+			public static int signUpButton;
+			
+			public static int stepOneCancelButton;
+			
+			public static int stepOneLayout;
+			
+			public static int stepOneNextButton;
+			
+			public static int stepTwoCancelButton;
+			
+			public static int stepTwoLayout;
+			
+			public static int storeListView;
+			
+			public static int storeMapView;
+			
+			public static int storeNameButton;
+			
+			public static int storesImageButton;
+			
+			public static int storesTitleLabel;
+			
+			public static int termsToggle;
+			
+			public static int titles;
+			
+			public static int TitleTextView;
+			
+			public static int tutorialOverlayImage;
+			
+			public static int webView1;
+			
+			static Id()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Id()
+			{
+			}
+		}
+		
+		public partial class Layout
+		{
+			
+			public static int AccountView;
+			
+			public static int AddCardView;
+			
+			public static int DemoRewardsView;
+			
+			public static int InputDialogFragment;
+			
+			public static int LocationListItem;
+			
+			public static int LoyaltyAccountFragmentView;
+			
+			public static int MainScreenNoRewardsView;
+			
+			public static int MainScreenRewardsButtonView;
+			
+			public static int MainScreenRewardsOnlyView;
+			
+			public static int MainScreenView;
+			
+			public static int Order;
+			
+			public static int OrderHistoryListItem;
+			
+			public static int OrderHistoryView;
+			
+			public static int PaymentMethodListItem;
+			
+			public static int RewardsView;
+			
+			public static int SignInView;
+			
+			public static int SignUpView;
+			
+			public static int StoresView;
+			
+			public static int TutorialView;
+			
+			static Layout()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Layout()
+			{
+			}
 		}
 	}
 }

@@ -272,14 +272,6 @@ namespace Android.Interfaces
 		private void UpdateAuthenticatedView(User userInfo)
 		{
 			var pager = view.FindViewById<ViewPager>(Resource.Id.rewardCardsScrollView);
-			// The indicator is attached only when the pager already has an adapter, so the first
-			// load of cards leaves it unattached until the next refresh.
-			if (pager.Adapter != null)
-			{
-				CirclePageIndicator titleIndicator = (CirclePageIndicator)view.FindViewById<CirclePageIndicator>(Resource.Id.titles);
-				titleIndicator.SetViewPager(pager);
-			}
-
 			// When LoyaltyAccounts is null, neither the card pager nor the add-card button is
 			// updated.
 			if (userInfo.LoyaltyAccounts != null)
@@ -299,6 +291,14 @@ namespace Android.Interfaces
 					addVirtualCardButtonText.Visibility = ViewStates.Visible;
 					pager.Visibility = ViewStates.Gone;
 				}
+			}
+
+			// The indicator is attached once the pager has its adapter, so it shows from the first
+			// load of cards.
+			if (pager.Adapter != null)
+			{
+				CirclePageIndicator titleIndicator = (CirclePageIndicator)view.FindViewById<CirclePageIndicator>(Resource.Id.titles);
+				titleIndicator.SetViewPager(pager);
 			}
 		}
 

@@ -129,7 +129,7 @@ namespace Android.Interfaces
                         });
 
                         // close keyboard
-                        if (session != null)
+                        if (session != null && string.IsNullOrEmpty(session.Error))
                         {
                             // The keyboard is hidden only when someone is listening, because a
                             // listener normally replaces this screen.
@@ -143,8 +143,8 @@ namespace Android.Interfaces
                             }
                         }
 
-                        // A session with an ErrorDescription still reaches SignInComplete above
-                        // when it is not null, so listeners see failed sessions too.
+                        // A failed session (Error set) does not reach SignInComplete; its
+                        // ErrorDescription is shown instead.
                         if (!string.IsNullOrEmpty(session.ErrorDescription))
                         {
                             AlertDialog.Builder builder;

@@ -1,0 +1,17 @@
+// Stand-in for Xamarin.Insights: analytics is not rebuilt; Initialize only records the API key and that it was called.
+using Android.Content;
+
+namespace Xamarin
+{
+	public static class Insights
+	{
+		internal static string ApiKey;
+		public static bool IsInitialized { get; private set; }
+
+		public static void Initialize(string apiKey, Context appContext, bool blockOnStartup)
+		{
+			ApiKey = apiKey;
+			IsInitialized = true;
+		}
+	}
+}

@@ -1,0 +1,87 @@
+// Stand-in for the support libraries' Android.Support.V4.View.ViewPager / PagerAdapter, Android.Support.V13.App.FragmentPagerAdapter,
+// and ViewPagerIndicator's DK.Ostebaronen.Droid.ViewPagerIndicator.CirclePageIndicator. The pager shows its current page: the
+// adapter's fragment for CurrentItem (GetItem once per position, then OnCreateView), built in a layout pass posted after changes.
+using System;
+using System.Collections.Generic;
+using Android.App;
+using Android.Content;
+using Android.Views;
+
+namespace Android.Support.V4.View
+{
+	public abstract class PagerAdapter : Java.Lang.Object
+	{
+		internal event Action Changed;
+		public abstract int Count { get; }
+		public virtual void NotifyDataSetChanged() => Changed?.Invoke();
+	}
+
+	public class ViewPager : ViewGroup
+	{
+		PagerAdapter adapter;
+		int current;
+		readonly Dictionary<int, Fragment> pages = new Dictionary<int, Fragment>();
+		bool dirty;
+		public ViewPager(Context context) : base(context) { }
+		public PagerAdapter Adapter
+		{
+			get => adapter;
+			set
+			{
+				if (adapter != null) adapter.Changed -= Invalidated;
+				adapter = value; current = 0; pages.Clear();
+				if (adapter != null) adapter.Changed += Invalidated;
+				Invalidated();
+			}
+		}
+		public int CurrentItem
+		{
+			get => current;
+			set
+			{
+				var v = adapter == null ? 0 : Math.Max(0, Math.Min(value, adapter.Count - 1));
+				if (v == current) return;
+				current = v; Invalidated();
+			}
+		}
+		void Invalidated() { if (dirty) return; dirty = true; Android.Host.UiThread.Post(Layout); }
+		/// <summary>Shows the current page (the layout pass); the host can call it to be sure the page is current.</summary>
+		public void Layout()
+		{
+			dirty = false;
+			RemoveAllViews();
+			if (!(adapter is Support.V13.App.FragmentPagerAdapter fa) || fa.Count == 0) return;
+			if (!pages.TryGetValue(current, out var f)) pages[current] = f = fa.GetItem(current);
+			var activity = fa.Manager?.Owner ?? Context as Activity;
+			var v = f.Attach(activity, this);
+			if (v != null) AddView(v);
+		}
+	}
+}
+
+namespace Android.Support.V13.App
+{
+	public abstract class FragmentPagerAdapter : Android.Support.V4.View.PagerAdapter
+	{
+		internal readonly FragmentManager Manager;
+		protected FragmentPagerAdapter(FragmentManager fm) { Manager = fm; }
+		public abstract Fragment GetItem(int position);
+	}
+}
+
+namespace DK.Ostebaronen.Droid.ViewPagerIndicator
+{
+	public class CirclePageIndicator : Android.Views.View
+	{
+		Android.Support.V4.View.ViewPager pager;
+		public CirclePageIndicator(Context context) : base(context) { }
+		public void SetViewPager(Android.Support.V4.View.ViewPager view)
+		{
+			if (view.Adapter == null) throw new Java.Lang.IllegalStateException("ViewPager does not have adapter instance.");
+			pager = view;
+		}
+		/// <summary>Host-readable: the number of pages (dots) shown and the current one; 0 / -1 while no pager is bound.</summary>
+		public int PageCount => pager?.Adapter?.Count ?? 0;
+		public int CurrentPage => pager?.CurrentItem ?? -1;
+	}
+}
