@@ -30,7 +30,7 @@ namespace Android.Host
 		{
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
 			{
-				if (a == app || a.IsDynamic || (skip != null && skip(a)) || !a.GetReferencedAssemblies().Any(n => n.Name == "Mono.Android")) continue;
+				if (a == app || a.IsDynamic || (skip != null && skip(a)) || !a.GetReferencedAssemblies().Any(n => n.Name == "Mono.Android") || IsOtherApp(Path.Combine(AppContext.BaseDirectory, a.GetName().Name))) continue;
 				Type[] ts;
 				try { ts = a.GetTypes(); } catch (ReflectionTypeLoadException) { continue; }
 				foreach (var t in ts) if (t.Name == "Resource" && !t.IsNested) yield return t;
@@ -101,9 +101,12 @@ namespace Android.Host
 		{
 			var b = AppContext.BaseDirectory;
 			var first = app == null ? null : Path.Combine(b, app.GetName().Name, "Resources", folder);
-			return new[] { first }.Concat(Directory.GetDirectories(b).Select(d => Path.Combine(d, "Resources", folder)).OrderBy(d => d, StringComparer.Ordinal))
+			return new[] { first }.Concat(Directory.GetDirectories(b).Where(d => !IsOtherApp(d)).Select(d => Path.Combine(d, "Resources", folder)).OrderBy(d => d, StringComparer.Ordinal))
 				.Where(d => d != null && Directory.Exists(d)).Distinct().ToArray();
 		}
+
+		/// <summary>Whether an assembly's folder holds another app (a manifest of its own), whose resources the running app must not see.</summary>
+		static bool IsOtherApp(string folder) => (app == null || Path.GetFileName(folder) != app.GetName().Name) && File.Exists(Path.Combine(folder, "AndroidManifest.xml"));
 
 		static XElement Manifest
 		{
