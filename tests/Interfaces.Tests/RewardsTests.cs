@@ -1,0 +1,104 @@
+using System;
+using System.Linq;
+using Android.Graphics;
+using Android.Host;
+using Android.Interfaces;
+using Android.Widget;
+using Autofac;
+using DK.Ostebaronen.Droid.ViewPagerIndicator;
+using Library;
+using Xunit;
+using Id = Android.RALVINO.Resource.Id;
+
+namespace InterfacesTests
+{
+	public class RewardsTests : ScreenTest
+	{
+		/// <summary>Signs in and swipes left to the rewards.</summary>
+		void OpenRewards(string email = Demo, string password = Password)
+		{
+			SignIn(email, password);
+			Swipe(SwipeDirection.Left);
+		}
+
+		/// <summary>Signs up a user with no card, signs in and swipes left to the rewards.</summary>
+		void OpenRewardsAsNewUser()
+		{
+			Service<IUserService>().Register(new SignUpRequest { EmailAddress = "cara@takeaway.example", Password = "Secret12", FirstName = "Cara", LastName = "Card", BirthDate = new DateTime(1980, 1, 1), ApplicationId = AutofacApp.AppConfiguration.CurrentApp.ApplicationId });
+			OpenRewards("cara@takeaway.example", "Secret12");
+		}
+
+		[Fact]
+		public void CreatingAVirtualCardShowsItWithItsPageIndicator()
+		{
+			Home(ownBackend: true);
+			OpenRewardsAsNewUser();
+			Assert.Equal("Create a Virtual Card", Text(Id.addVirtualCardText));
+			Assert.False(Shown(Id.rewardCardsScrollView));
+			Tap(Id.addVirtualCardButton);
+			Assert.False(Shown(Id.addVirtualCardButton));
+			Assert.Equal("6000000000002101", Text(Id.loyaltyAccountNumberText));
+			Assert.Equal(1, Find<CirclePageIndicator>(Id.titles).PageCount);
+			Assert.Equal("6000000000002101", Me().LoyaltyAccounts.Single().AccountNumber);
+		}
+
+		[Fact]
+		public void AddingACardNeedsBothFieldsAndTheRightPin()
+		{
+			Home(ownBackend: true);
+			OpenRewards();
+			Tap(Id.addCardButton);
+			Type(Id.cardNumberText, "6000000000002001");
+			Tap(Id.addButton);
+			Assert.Equal("Card Number and Pin are required.", TopDialog.Message);
+			Press("OK");
+			Type(Id.pinText, "0000");
+			Tap(Id.addButton);
+			Assert.Equal("The card number or PIN is not valid.", TopDialog.Message);
+			Press("OK");
+			Type(Id.pinText, "2468");
+			Tap(Id.addButton);
+			Assert.False(Shown(Id.cardNumberText));
+			Assert.Equal(2, Find<CirclePageIndicator>(Id.titles).PageCount);
+			Assert.Equal(new[] { "6000000000002100", "6000000000002001" }, Me().LoyaltyAccounts.Select(a => a.AccountNumber));
+		}
+
+		[Fact]
+		public void TappingTheCardTurnsItToItsQrCodeAndBack()
+		{
+			Home();
+			OpenRewards();
+			Assert.StartsWith("bitmap", Find<ImageView>(Id.background).ImageInfo);
+			Assert.Equal("Balance: $12.50", Text(Id.balanceText));
+			var card = Find<ImageView>(Id.cardImage);
+			Assert.Equal("drawable/default_card_front", card.ImageInfo);
+			Tap(card);
+			Assert.Equal(";6000000000002100=201?", ReadQr(card.ImageBitmap));
+			Tap(card);
+			Assert.Equal("drawable/default_card_front", card.ImageInfo);
+		}
+
+		static string ReadQr(Bitmap b)
+		{
+			var pixels = new int[b.Width * b.Height];
+			b.GetPixels(pixels, 0, b.Width, 0, 0, b.Width, b.Height);
+			var gray = pixels.Select(p => (byte)(((p >> 16 & 255) + (p >> 8 & 255) + (p & 255)) / 3)).ToArray();
+			return new ZXing.BarcodeReaderGeneric().Decode(new ZXing.RGBLuminanceSource(gray, b.Width, b.Height, ZXing.RGBLuminanceSource.BitmapFormat.Gray8))?.Text;
+		}
+
+		[Fact]
+		public void DemoRewardsCreateACardAndLoad25OntoIt()
+		{
+			Start(ownBackend: true);
+			Rebrand(b => b.RegisterType<DemoRewardsView>().As<IRewardsView>());
+			Tap(Id.tutorialOverlayImage);
+			OpenRewardsAsNewUser();
+			Tap(Id.addVirtualCardButton);
+			Assert.Equal(1, Find<CirclePageIndicator>(Id.titles).PageCount);
+			Assert.Equal("Balance: $0.00", Text(Id.balanceText));
+			Tap(Id.loadButton);
+			Assert.Equal("Balance: $25.00", Text(Id.balanceText));
+			Assert.Equal(25m, Me().LoyaltyAccounts.Single().UsdBalance);
+		}
+	}
+}
