@@ -43,5 +43,5 @@ namespace Android.App
 
 namespace Android.Content.PM
 {
-	public enum ScreenOrientation { Unspecified = -1, Portrait = 1 }
+	public enum ScreenOrientation { Portrait = 1 }
 }

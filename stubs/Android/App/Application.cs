@@ -10,6 +10,5 @@ namespace Android.App
 		static Context context;
 		public static Context Context => context ?? (context = new Application());
 		public static SynchronizationContext SynchronizationContext => Android.Host.UiThread.Context;
-		public override Context ApplicationContext => Context;
 	}
 }

@@ -98,9 +98,6 @@ namespace Android.App
 		{
 			public DateSetEventArgs(DateTime date) { Date = date; }
 			public DateTime Date { get; }
-			public int Year => Date.Year;
-			public int MonthOfYear => Date.Month - 1;
-			public int DayOfMonth => Date.Day;
 		}
 	}
 

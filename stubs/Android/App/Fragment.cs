@@ -8,7 +8,6 @@ namespace Android.App
 {
 	public class Fragment : Java.Lang.Object
 	{
-		public Activity Activity { get; private set; }
 		public View View { get; private set; }
 		public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.Instance;
 		public virtual void OnCreate(Bundle savedInstanceState) { }
@@ -17,7 +16,6 @@ namespace Android.App
 		internal View Attach(Activity activity, ViewGroup container)
 		{
 			if (View != null) return View;
-			Activity = activity;
 			OnCreate(null);
 			return View = OnCreateView(LayoutInflater.From(activity), container, null);
 		}

@@ -16,10 +16,9 @@ namespace Android.Content
 		public Intent(Context packageContext, Type type) { ActivityType = type; }
 		public string Action { get; }
 		public Android.Net.Uri Data { get; }
-		public string Package { get; private set; }
 		/// <summary>Host-readable: the activity type this intent names, if any.</summary>
 		public Type ActivityType { get; }
-		public Intent SetPackage(string packageName) { Package = packageName; return this; }
+		public Intent SetPackage(string packageName) => this;
 		public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
 		public Intent PutExtra(string name, Java.Lang.Object value) { extras[name] = value; return this; }
 		public bool HasExtra(string name) => extras.ContainsKey(name);
@@ -48,14 +47,13 @@ namespace Android.Content
 
 	public class DialogClickEventArgs : EventArgs
 	{
-		public DialogClickEventArgs(int which) { Which = which; }
-		public int Which { get; }
+		public DialogClickEventArgs(int which) { }
 	}
 }
 
 namespace Android.App
 {
-	[Flags] public enum PendingIntentFlags { UpdateCurrent = 134217728 }
+	[Flags] public enum PendingIntentFlags { }
 	public sealed class PendingIntent : Java.Lang.Object
 	{
 		PendingIntent(Android.Content.Intent intent) { Intent = intent; }

@@ -7,11 +7,7 @@ using Android.OS;
 
 namespace Android.Gms.Common
 {
-	public class ConnectionResult : Java.Lang.Object
-	{
-		public ConnectionResult(int statusCode) { ErrorCode = statusCode; }
-		public int ErrorCode { get; }
-	}
+	public class ConnectionResult : Java.Lang.Object { }
 }
 
 namespace Android.Gms.Common.Apis

@@ -36,8 +36,7 @@ namespace Android.Gms.Maps
 		public interface IOnCameraChangeListener { void OnCameraChange(CameraPosition position); }
 		public class MyLocationChangeEventArgs : EventArgs
 		{
-			public MyLocationChangeEventArgs(Android.Locations.Location location) { Location = location; }
-			public Android.Locations.Location Location { get; }
+			public MyLocationChangeEventArgs(Android.Locations.Location location) { }
 		}
 
 		internal readonly List<Marker> Markers = new List<Marker>();
@@ -60,7 +59,7 @@ namespace Android.Gms.Maps
 
 		public Marker AddMarker(MarkerOptions options)
 		{
-			var m = new Marker(this, "m" + Markers.Count) { Position = options.Position, Title = options.Title, Snippet = options.Snippet };
+			var m = new Marker(this) { Position = options.Position, Title = options.Title, Snippet = options.Snippet };
 			Markers.Add(m);
 			return m;
 		}
@@ -137,7 +136,6 @@ namespace Android.Gms.Maps.Model
 		}
 		public double Latitude { get; }
 		public double Longitude { get; }
-		public override string ToString() => "lat/lng: (" + Latitude + "," + Longitude + ")";
 	}
 
 	public sealed class LatLngBounds : Java.Lang.Object
@@ -180,8 +178,7 @@ namespace Android.Gms.Maps.Model
 	public sealed class Marker : Java.Lang.Object
 	{
 		internal readonly GoogleMap Map;
-		internal Marker(GoogleMap map, string id) { Map = map; Id = id; }
-		public string Id { get; }
+		internal Marker(GoogleMap map) { Map = map; }
 		public LatLng Position { get; set; }
 		public string Title { get; set; }
 		public string Snippet { get; set; }
@@ -197,8 +194,7 @@ namespace Android.Gms.Maps.Model
 
 	public sealed class CameraPosition : Java.Lang.Object
 	{
-		public CameraPosition(LatLng target, float zoom, float tilt, float bearing) { Target = target; Zoom = zoom; Tilt = tilt; Bearing = bearing; }
-		public LatLng Target { get; }
+		public CameraPosition(LatLng target, float zoom, float tilt, float bearing) { Zoom = zoom; Tilt = tilt; Bearing = bearing; }
 		public float Zoom { get; }
 		public float Tilt { get; }
 		public float Bearing { get; }

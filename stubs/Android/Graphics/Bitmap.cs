@@ -10,11 +10,9 @@ namespace Android.Graphics
 	{
 		public sealed class Config : Java.Lang.Object
 		{
-			readonly string name;
-			Config(string name) { this.name = name; }
-			public static Config Argb8888 { get; } = new Config("ARGB_8888");
-			public static Config Rgb565 { get; } = new Config("RGB_565");
-			public override string ToString() => name;
+			Config() { }
+			public static Config Argb8888 { get; } = new Config();
+			public static Config Rgb565 { get; } = new Config();
 		}
 
 		public sealed class CompressFormat : Java.Lang.Object
@@ -54,8 +52,6 @@ namespace Android.Graphics
 		}
 
 		public static Bitmap CreateBitmap(int[] colors, int width, int height, Config config) => FromPixels(colors, 0, width, width, height, config, false);
-
-		public Config GetConfig() => config;
 
 		/// <summary>A pixel as this bitmap's config keeps it: RGB_565 drops alpha and keeps 5/6/5 bits per channel.</summary>
 		internal int Store(int argb)

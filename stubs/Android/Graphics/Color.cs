@@ -8,13 +8,10 @@ namespace Android.Graphics
 	{
 		readonly int argb;
 		public Color(int argb) { this.argb = argb; }
-		public byte A => (byte)(argb >> 24);
 		public byte R => (byte)(argb >> 16);
 		public byte G => (byte)(argb >> 8);
 		public byte B => (byte)argb;
-		public int ToArgb() => argb;
 		public static implicit operator int(Color c) => c.argb;
-		public override string ToString() => "#" + argb.ToString("X8");
 
 		public static Color Black => new Color(unchecked((int)0xFF000000));
 		public static Color White => new Color(-1);

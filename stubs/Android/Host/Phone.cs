@@ -6,7 +6,7 @@
 //   Phone.WaitForIdle(int timeoutMs = 30000)      true once the UI thread has run nothing, no HttpClient request is in flight and the
 //                                                 process has been near-idle (under 30% of a core) for Phone.QuietMs (150 ms); false on timeout.
 //   Phone.Invoke(Action) / Phone.Invoke<T>(Func<T>)  runs on the UI thread and waits (exceptions are rethrown).
-//   Phone.Activities, Phone.TopActivity, Phone.Screen (the top activity's content root), Phone.Closed (the last activity finished).
+//   Phone.TopActivity, Phone.Screen (the top activity's content root), Phone.Closed (the last activity finished).
 //   Phone.Dialogs (showing dialogs, topmost last: Title, Message, ContentView, Buttons, Press(text), Cancelable), Phone.Toasts,
 //   Phone.BrowserUrls (URLs opened "in the browser" with ActionView), Phone.Errors (exceptions the UI thread met; the run goes on).
 //   Input, each run on the UI thread: Tap(View) (or its nearest clickable ancestor), TapRow(ListView, int position), Type(EditText, string), Focus(View),
@@ -80,7 +80,6 @@ namespace Android.Host
 		public static void Invoke(Action action) => UiThread.Context.Send(_ => action(), null);
 		public static T Invoke<T>(Func<T> f) { T r = default; Invoke(() => { r = f(); }); return r; }
 
-		public static IReadOnlyList<Activity> Activities { get { lock (sync) return activities.ToArray(); } }
 		public static Activity TopActivity { get { lock (sync) return activities.LastOrDefault(); } }
 		public static ViewGroup Screen => TopActivity?.ContentRoot;
 		public static bool Closed { get; private set; }

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Insights: analytics is not rebuilt; Initialize only records the API key and that it was called.
+// Stand-in for Xamarin.Insights: analytics is not rebuilt; Initialize only records the API key.
 using Android.Content;
 
 namespace Xamarin
@@ -6,12 +6,10 @@ namespace Xamarin
 	public static class Insights
 	{
 		internal static string ApiKey;
-		public static bool IsInitialized { get; private set; }
 
 		public static void Initialize(string apiKey, Context appContext, bool blockOnStartup)
 		{
 			ApiKey = apiKey;
-			IsInitialized = true;
 		}
 	}
 }

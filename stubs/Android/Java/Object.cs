@@ -1,14 +1,8 @@
 // Stand-in for Mono.Android's Java.Lang.Object (base of every Java-bound type), the Java.Lang exceptions the stand-in throws,
 // and Java.IO.File (Context.FilesDir).
-using System;
-
 namespace Java.Lang
 {
-	public class Object : IDisposable
-	{
-		public virtual void Dispose() { Dispose(true); }
-		protected virtual void Dispose(bool disposing) { }
-	}
+	public class Object { }
 
 	public class Throwable : System.Exception { public Throwable(string message) : base(message) { } }
 	public class Exception : Throwable { public Exception(string message) : base(message) { } }

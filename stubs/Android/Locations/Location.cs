@@ -6,9 +6,8 @@ namespace Android.Locations
 {
 	public class Location : Java.Lang.Object
 	{
-		public Location(string provider) { Provider = provider; }
-		public Location(Location l) { Provider = l.Provider; Latitude = l.Latitude; Longitude = l.Longitude; }
-		public string Provider { get; set; }
+		public Location(string provider) { }
+		public Location(Location l) { Latitude = l.Latitude; Longitude = l.Longitude; }
 		public double Latitude { get; set; }
 		public double Longitude { get; set; }
 

@@ -11,9 +11,7 @@ namespace Android.Support.V4.View
 {
 	public abstract class PagerAdapter : Java.Lang.Object
 	{
-		internal event Action Changed;
 		public abstract int Count { get; }
-		public virtual void NotifyDataSetChanged() => Changed?.Invoke();
 	}
 
 	public class ViewPager : ViewGroup
@@ -28,9 +26,7 @@ namespace Android.Support.V4.View
 			get => adapter;
 			set
 			{
-				if (adapter != null) adapter.Changed -= Invalidated;
 				adapter = value; current = 0; pages.Clear();
-				if (adapter != null) adapter.Changed += Invalidated;
 				Invalidated();
 			}
 		}

@@ -3,7 +3,7 @@ using System;
 
 namespace Android.Views
 {
-	public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
+	public enum MotionEventActions { Down = 0, Up = 1, Move = 2 }
 
 	public sealed class MotionEvent : Java.Lang.Object
 	{

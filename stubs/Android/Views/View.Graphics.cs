@@ -8,11 +8,9 @@ namespace Android.Views
 {
 	public partial class View
 	{
-		Drawable background;
-		public Drawable Background { get => background; set => SetBackgroundDrawable(value); }
-		public void SetBackgroundResource(int resid) { background = Context?.Resources.GetDrawable(resid); BackgroundInfo = AppResources.KindOf(resid) + "/" + AppResources.NameOf(resid); }
-		public void SetBackgroundColor(Color color) { background = null; BackgroundInfo = "color " + color; }
-		public void SetBackgroundDrawable(Drawable d) { background = d; BackgroundInfo = d == null ? null : d is StateListDrawable ? "state list" : "drawable"; }
+		public void SetBackgroundResource(int resid) => Context?.Resources.GetDrawable(resid);
+		public void SetBackgroundColor(Color color) { }
+		public void SetBackgroundDrawable(Drawable d) { }
 		public void StartAnimation(Android.Views.Animations.Animation animation) { }
 	}
 }
@@ -24,21 +22,13 @@ namespace Android.Widget
 		Bitmap bitmap;
 		/// <summary>Host-readable: the bitmap shown (decoded from the resource on first read when set with SetImageResource); null when none.</summary>
 		public Bitmap ImageBitmap => bitmap ?? (ImageResourceId != 0 ? bitmap = BitmapFactory.DecodeResource(Context.Resources, ImageResourceId) : null);
-		public Drawable Drawable { get; private set; }
-		partial void SetImageFromResource(int resId) { bitmap = null; Drawable = null; }
-		public void SetImageBitmap(Bitmap bm) { ImageResourceId = 0; bitmap = bm; Drawable = bm == null ? null : new BitmapDrawable(bm); ImageInfo = bm == null ? null : "bitmap " + bm.Width + "x" + bm.Height; }
-		public void SetImageDrawable(Drawable d)
-		{
-			if (d is BitmapDrawable b) { SetImageBitmap(b.Bitmap); Drawable = d; return; }
-			ImageResourceId = 0; bitmap = null; Drawable = d; ImageInfo = d == null ? null : "drawable";
-		}
+		partial void SetImageFromResource(int resId) { bitmap = null; }
+		public void SetImageBitmap(Bitmap bm) { ImageResourceId = 0; bitmap = bm; ImageInfo = bm == null ? null : "bitmap " + bm.Width + "x" + bm.Height; }
 	}
 
 	public partial class TextView
 	{
-		/// <summary>Host-readable: the colour last set with SetTextColor.</summary>
-		public Color? TextColor { get; private set; }
-		public void SetTextColor(Color color) => TextColor = color;
+		public void SetTextColor(Color color) { }
 	}
 }
 

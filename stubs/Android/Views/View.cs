@@ -20,8 +20,6 @@ namespace Android.Views
 		public bool Clickable { get; set; }
 		public bool IsFocused { get; private set; }
 		public ViewGroup.LayoutParams LayoutParameters { get; set; }
-		/// <summary>Host-readable: the resource name or colour last set as background.</summary>
-		public string BackgroundInfo { get; private set; }
 		public Android.OS.IBinder WindowToken => Android.OS.WindowToken.Instance;
 
 		public event EventHandler Click;
@@ -81,8 +79,7 @@ namespace Android.Views
 		}
 		public class FocusChangeEventArgs : EventArgs
 		{
-			public FocusChangeEventArgs(bool handled, bool hasFocus) { Handled = handled; HasFocus = hasFocus; }
-			public bool Handled { get; set; }
+			public FocusChangeEventArgs(bool handled, bool hasFocus) { HasFocus = hasFocus; }
 			public bool HasFocus { get; }
 		}
 	}

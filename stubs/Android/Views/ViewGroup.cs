@@ -37,10 +37,8 @@ namespace Android.Views
 
 		public class LayoutParams : Java.Lang.Object
 		{
-			public const int MatchParent = -1, FillParent = -1, WrapContent = -2;
-			public LayoutParams(int width, int height) { Width = width; Height = height; }
-			public int Width { get; set; }
-			public int Height { get; set; }
+			public const int WrapContent = -2;
+			public LayoutParams(int width, int height) { }
 		}
 		public class MarginLayoutParams : LayoutParams
 		{
@@ -66,9 +64,7 @@ namespace Android.Widget
 		public new class LayoutParams : MarginLayoutParams
 		{
 			public LayoutParams(int width, int height) : base(width, height) { }
-			/// <summary>Host-readable: the rules added.</summary>
-			public readonly HashSet<LayoutRules> Rules = new HashSet<LayoutRules>();
-			public void AddRule(LayoutRules verb) => Rules.Add(verb);
+			public void AddRule(LayoutRules verb) { }
 		}
 		protected override ViewGroup.LayoutParams GenerateDefaultLayoutParams() => new LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 	}

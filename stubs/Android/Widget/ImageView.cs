@@ -8,12 +8,11 @@ namespace Android.Widget
 	public partial class ImageView : View
 	{
 		public ImageView(Context context) : base(context) { }
-		/// <summary>Host-readable: what the view shows: "drawable/NAME", "bitmap WxH", "drawable" or null.</summary>
+		/// <summary>Host-readable: what the view shows: "drawable/NAME", "bitmap WxH" or null.</summary>
 		public string ImageInfo { get; internal set; }
 		/// <summary>Host-readable: the resource id last set with SetImageResource (0 otherwise).</summary>
 		public int ImageResourceId { get; internal set; }
-		public ScaleType ImageScaleType { get; private set; } = ScaleType.FitCenter;
-		public void SetScaleType(ScaleType scaleType) => ImageScaleType = scaleType;
+		public void SetScaleType(ScaleType scaleType) { }
 		public void SetImageResource(int resId)
 		{
 			ImageResourceId = resId;
@@ -24,10 +23,8 @@ namespace Android.Widget
 
 		public sealed class ScaleType : Java.Lang.Object
 		{
-			readonly string name;
-			ScaleType(string n) { name = n; }
-			public static readonly ScaleType CenterCrop = new ScaleType("CenterCrop"), FitCenter = new ScaleType("FitCenter");
-			public override string ToString() => name;
+			ScaleType() { }
+			public static readonly ScaleType CenterCrop = new ScaleType();
 		}
 	}
 

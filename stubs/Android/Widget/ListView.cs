@@ -1,6 +1,6 @@
-// Stand-in for Mono.Android's Android.Widget list types: AdapterView, ListView, BaseAdapter, BaseAdapter<T>, ArrayAdapter<T>, and
+// Stand-in for Mono.Android's Android.Widget list types: AdapterView, ListView, BaseAdapter, ArrayAdapter<T>, and
 // Android.Resource's built-in ids. A ListView's rows are its children, built from the adapter (GetView(position, null, this))
-// in a layout pass posted after the adapter is set or changes.
+// in a layout pass posted after the adapter is set.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,32 +18,24 @@ namespace Android
 
 namespace Android.Widget
 {
-	public interface IListAdapter { int Count { get; } Java.Lang.Object GetItem(int position); long GetItemId(int position); View GetView(int position, View convertView, ViewGroup parent); }
+	public interface IListAdapter { int Count { get; } long GetItemId(int position); View GetView(int position, View convertView, ViewGroup parent); }
 
 	public abstract class BaseAdapter : Java.Lang.Object, IListAdapter
 	{
-		internal event Action Changed;
 		public abstract int Count { get; }
 		public abstract Java.Lang.Object GetItem(int position);
 		public abstract long GetItemId(int position);
 		public abstract View GetView(int position, View convertView, ViewGroup parent);
-		public virtual void NotifyDataSetChanged() => Changed?.Invoke();
 	}
 
-	public abstract class BaseAdapter<T> : BaseAdapter
-	{
-		public abstract T this[int position] { get; }
-		public override Java.Lang.Object GetItem(int position) => null;
-	}
-
-	public class ArrayAdapter<T> : BaseAdapter<T>
+	public class ArrayAdapter<T> : BaseAdapter
 	{
 		readonly Context context;
 		readonly int resource;
 		readonly List<T> items;
 		public ArrayAdapter(Context context, int textViewResourceId, IList<T> objects) { this.context = context; resource = textViewResourceId; items = new List<T>(objects); }
 		public override int Count => items.Count;
-		public override T this[int position] => items[position];
+		public override Java.Lang.Object GetItem(int position) => null;
 		public override long GetItemId(int position) => position;
 		public override View GetView(int position, View convertView, ViewGroup parent)
 		{
@@ -65,11 +57,8 @@ namespace Android.Widget
 		}
 		public class ItemClickEventArgs : EventArgs
 		{
-			public ItemClickEventArgs(AdapterView parent, View view, int position, long id) { Parent = parent; View = view; Position = position; Id = id; }
-			public AdapterView Parent { get; }
-			public View View { get; }
+			public ItemClickEventArgs(AdapterView parent, View view, int position, long id) { Position = position; }
 			public int Position { get; }
-			public long Id { get; }
 		}
 	}
 
@@ -81,13 +70,7 @@ namespace Android.Widget
 		public IListAdapter Adapter
 		{
 			get => adapter;
-			set
-			{
-				if (adapter is BaseAdapter old) old.Changed -= Invalidated;
-				adapter = value;
-				if (adapter is BaseAdapter b) b.Changed += Invalidated;
-				Invalidated();
-			}
+			set { adapter = value; Invalidated(); }
 		}
 		void Invalidated() { if (dirty) return; dirty = true; Android.Host.UiThread.Post(Layout); }
 		/// <summary>Builds the rows from the adapter (the layout pass); the host can call it to be sure the rows are current.</summary>
@@ -107,7 +90,7 @@ namespace Android.Widget
 		}
 	}
 
-	public enum ToastLength { Short = 0, Long = 1 }
+	public enum ToastLength { Long = 1 }
 	public class Toast : Java.Lang.Object
 	{
 		readonly string text;

@@ -12,12 +12,9 @@ namespace Android.Widget
 		public TextView(Context context) : base(context) { }
 		public virtual string Text { get => text; set => text = value ?? ""; }
 		public string Hint { get; set; }
-		public Android.Text.InputTypes InputType { get; private set; }
 		public Android.Text.Method.ITransformationMethod TransformationMethod { get; set; }
-		/// <summary>Host-readable: the last size set with SetTextSize (in its unit), 0 when never set.</summary>
-		public float TextSize { get; private set; }
-		public void SetRawInputType(Android.Text.InputTypes type) => InputType = type;
-		public void SetTextSize(Android.Util.ComplexUnitType unit, float size) => TextSize = size;
+		public void SetRawInputType(Android.Text.InputTypes type) { }
+		public void SetTextSize(Android.Util.ComplexUnitType unit, float size) { }
 	}
 
 	public class EditText : TextView { public EditText(Context context) : base(context) { Clickable = true; } }
@@ -59,6 +56,6 @@ namespace Android.Text.Method
 
 namespace Android.Util
 {
-	public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2 }
+	public enum ComplexUnitType { Sp = 2 }
 	public static class StateSet { public static readonly int[] WildCard = new int[0]; }
 }

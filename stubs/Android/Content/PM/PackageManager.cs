@@ -3,7 +3,7 @@ using Android.Host;
 
 namespace Android.Content.PM
 {
-	[System.Flags] public enum PackageInfoFlags { Activities = 1 }
+	[System.Flags] public enum PackageInfoFlags { }
 
 	public class PackageManager : Java.Lang.Object
 	{
