@@ -60,6 +60,8 @@ namespace Backend
             IResult Refuse(int status, string message) => Results.Json(new { Message = message }, statusCode: status);
             IResult Locked(Func<IResult> answer) { lock (state) { return answer(); } }
             App AppById(Guid id) => state.Apps.Find(a => a.ApplicationId == id);
+            // Email addresses match whatever their case, for sign-in, sign-up and the password link alike.
+            User UserByEmail(string email) => state.Users.Find(u => string.Equals(u.Email, email, StringComparison.OrdinalIgnoreCase));
             object Account(Card c) => new { c.AccountNumber, c.UsdBalance, c.PointBalance, c.Track, c.MerchantId };
 
             // Runs answer for the user the bearer token names, and the application when an id is given.
@@ -88,7 +90,7 @@ namespace Backend
                     {
                         return Results.Json(new { error = "unsupported_grant_type", error_description = "Only the password grant is supported." }, statusCode: 400);
                     }
-                    var user = state.Users.Find(u => string.Equals(u.Email, form["username"], StringComparison.OrdinalIgnoreCase));
+                    var user = UserByEmail(form["username"]);
                     if (user == null || user.Password != form["password"])
                     {
                         return Results.Json(new { error = "invalid_grant", error_description = "The user name or password is incorrect." }, statusCode: 400);
@@ -171,7 +173,7 @@ namespace Backend
 
             app.MapPost("/api/User/Register", (SignUpBody body) => Locked(() =>
             {
-                if (state.Users.Exists(u => string.Equals(u.Email, body.EmailAddress, StringComparison.OrdinalIgnoreCase)))
+                if (UserByEmail(body.EmailAddress) != null)
                 {
                     return Refuse(400, $"The email address {body.EmailAddress} is already taken.");
                 }
@@ -182,7 +184,7 @@ namespace Backend
 
             app.MapPost("/api/Account/SendPasswordLink", (SignUpBody body) => Locked(() =>
             {
-                var user = state.Users.Find(u => string.Equals(u.Email, body.EmailAddress, StringComparison.OrdinalIgnoreCase));
+                var user = UserByEmail(body.EmailAddress);
                 return user == null ? Refuse(404, $"No account uses the email address {body.EmailAddress}.")
                     : Results.Json(new { Message = $"A password link was sent to {user.Email}." });
             }));
