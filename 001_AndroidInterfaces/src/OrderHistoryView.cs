@@ -102,8 +102,8 @@ namespace Android.Interfaces
             {
                 ((RelativeLayout)view).RemoveView(signInView.View);
 
-                // A null session means the user cancelled or sign-in failed; the overlay is still
-                // removed but the panels are left as they were.
+                // A null session means the user cancelled; the overlay is still removed but the
+                // panels are left as they were.
                 if (session != null)
                 {
                     UpdateAuthentication();

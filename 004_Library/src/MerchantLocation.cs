@@ -7,11 +7,6 @@ namespace Library
     /// </summary>
     public class MerchantLocation
     {
-        public MerchantLocation()
-        {
-            this.HourSpans = new List<HourSpan>();
-        }
-
         public int Id { get; set; }
 
         public string LocationName { get; set; }

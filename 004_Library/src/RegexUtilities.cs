@@ -9,10 +9,6 @@ namespace Library
         /// </summary>
         public static bool IsValidEmail(string email)
         {
-            if (string.IsNullOrEmpty(email))
-            {
-                return false;
-            }
             return Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
         }
     }

@@ -8,12 +8,6 @@ namespace Library
     /// </summary>
     public class User
     {
-        public User()
-        {
-            this.PaymentMethods = new List<PaymentMethod>();
-            this.LoyaltyAccounts = new List<LoyaltyAccount>();
-        }
-
         public string FirstName { get; set; }
 
         public string LastName { get; set; }
