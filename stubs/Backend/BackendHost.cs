@@ -100,7 +100,7 @@ namespace Backend
                     state.Tokens[token] = (user, issued + TokenLifetime);
                     return Results.Json(new System.Collections.Generic.Dictionary<string, object>
                     {
-                        ["access_token"] = token, ["token_type"] = "bearer", ["expires_in"] = (long)TokenLifetime.TotalSeconds,
+                        ["access_token"] = token,
                         ["userName"] = user.Email, [".issued"] = issued, [".expires"] = issued + TokenLifetime
                     });
                 });

@@ -12,11 +12,7 @@ namespace Android.Gms.Common
 
 namespace Android.Gms.Common.Apis
 {
-	public sealed class Api : Java.Lang.Object
-	{
-		internal readonly string Name;
-		internal Api(string name) { Name = name; }
-	}
+	public sealed class Api : Java.Lang.Object { internal Api() { } }
 
 	public class GoogleApiClient : Java.Lang.Object
 	{
@@ -68,7 +64,7 @@ namespace Android.Gms.Location
 
 	public static class LocationServices
 	{
-		public static Api API { get; } = new Api("LocationServices.API");
+		public static Api API { get; } = new Api();
 		public static IFusedLocationProviderApi FusedLocationApi { get; } = new Fused();
 
 		sealed class Fused : IFusedLocationProviderApi

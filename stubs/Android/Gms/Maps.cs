@@ -1,6 +1,6 @@
-// Stand-in for Google Play services' Android.Gms.Maps (MapFragment, MapView, GoogleMap, CameraUpdateFactory): nothing is drawn;
-// the map keeps its markers and camera. GetMapAsync posts OnMapReady to the UI thread, followed once by the first camera change
-// (the map's layout); AnimateCamera posts a camera change. The listeners in force when a change is delivered receive it.
+// Stand-in for Google Play services' Android.Gms.Maps (MapFragment, MapView, GoogleMap, CameraUpdateFactory): nothing is drawn
+// and the camera has no position; the map keeps its markers. GetMapAsync posts OnMapReady to the UI thread, followed once by the
+// first camera change (the map's layout); AnimateCamera posts a camera change. The listeners in force when a change is delivered receive it.
 // Marker and info-window taps come from the host (Android.Host.PlayServices.ClickMarker / ClickInfoWindow).
 using System;
 using System.Collections.Generic;
@@ -47,7 +47,6 @@ namespace Android.Gms.Maps
 		internal static readonly List<WeakReference<GoogleMap>> All = new List<WeakReference<GoogleMap>>();
 		internal GoogleMap() { lock (All) All.Add(new WeakReference<GoogleMap>(this)); }
 
-		public CameraPosition CameraPosition { get; private set; } = new CameraPosition(new LatLng(0, 0), 0, 0, 0);
 		/// <summary>While on, the device's location (when it has one) is sent to MyLocationChange, now and on each change.</summary>
 		public bool MyLocationEnabled { get => myLocationEnabled; set { myLocationEnabled = value; if (value) MyLocationChanged(); } }
 		public event EventHandler<MyLocationChangeEventArgs> MyLocationChange;
@@ -59,16 +58,13 @@ namespace Android.Gms.Maps
 
 		public Marker AddMarker(MarkerOptions options)
 		{
-			var m = new Marker(this) { Position = options.Position, Title = options.Title, Snippet = options.Snippet };
+			var m = new Marker(this) { Title = options.Title, Snippet = options.Snippet };
 			Markers.Add(m);
 			return m;
 		}
 
-		public void AnimateCamera(CameraUpdate update)
-		{
-			CameraPosition = update.Apply(CameraPosition);
-			Post(() => cameraChange?.OnCameraChange(CameraPosition));
-		}
+		public void AnimateCamera(CameraUpdate update) => CameraChanged();
+		void CameraChanged() => Post(() => cameraChange?.OnCameraChange(new CameraPosition()));
 
 		public void SetOnMarkerClickListener(IOnMarkerClickListener listener) => markerClick = listener;
 		public void SetOnInfoWindowClickListener(IOnInfoWindowClickListener listener) => infoWindowClick = listener;
@@ -79,7 +75,7 @@ namespace Android.Gms.Maps
 		{
 			if (laidOut) return;
 			laidOut = true;
-			Post(() => cameraChange?.OnCameraChange(CameraPosition));
+			CameraChanged();
 		}
 
 		/// <summary>A tap on a marker: the listener first; unless it returns true, the map shows the info window and centres on the marker.</summary>
@@ -87,7 +83,7 @@ namespace Android.Gms.Maps
 		{
 			if (markerClick != null && markerClick.OnMarkerClick(m)) return true;
 			m.ShowInfoWindow();
-			AnimateCamera(new CameraUpdate(c => new CameraPosition(m.Position, c.Zoom, c.Tilt, c.Bearing)));
+			CameraChanged();
 			return false;
 		}
 
@@ -100,27 +96,11 @@ namespace Android.Gms.Maps
 		}
 	}
 
-	public sealed class CameraUpdate : Java.Lang.Object
-	{
-		internal readonly Func<CameraPosition, CameraPosition> Apply;
-		internal CameraUpdate(Func<CameraPosition, CameraPosition> apply) { Apply = apply; }
-	}
+	public sealed class CameraUpdate : Java.Lang.Object { internal CameraUpdate() { } }
 
 	public static class CameraUpdateFactory
 	{
-		// The map is taken to fill the device's nominal 1080x1920 px screen.
-		const double MapWidth = 1080, MapHeight = 1920;
-
-		/// <summary>Centres the bounds and takes the largest zoom (at most 21) at which they fit inside the map less the padding.</summary>
-		public static CameraUpdate NewLatLngBounds(LatLngBounds bounds, int padding) => new CameraUpdate(c =>
-		{
-			double lngSpan = bounds.Northeast.Longitude - bounds.Southwest.Longitude;
-			if (lngSpan < 0) lngSpan += 360;
-			static double Y(double lat) => Math.Log(Math.Tan(Math.PI / 4 + lat * Math.PI / 360));
-			double fx = lngSpan / 360, fy = (Y(bounds.Northeast.Latitude) - Y(bounds.Southwest.Latitude)) / (2 * Math.PI);
-			double zoom = Math.Min(Math.Log2((MapWidth - 2 * padding) / 256 / fx), Math.Log2((MapHeight - 2 * padding) / 256 / fy));
-			return new CameraPosition(bounds.Center, (float)Math.Clamp(zoom, 2, 21), c.Tilt, c.Bearing);
-		});
+		public static CameraUpdate NewLatLngBounds(LatLngBounds bounds, int padding) => new CameraUpdate();
 	}
 }
 
@@ -128,39 +108,19 @@ namespace Android.Gms.Maps.Model
 {
 	public sealed class LatLng : Java.Lang.Object
 	{
-		/// <summary>The latitude is clamped to [-90, 90], the longitude brought into [-180, 180).</summary>
-		public LatLng(double latitude, double longitude)
-		{
-			Latitude = Math.Clamp(latitude, -90, 90);
-			Longitude = longitude >= -180 && longitude < 180 ? longitude : ((longitude - 180) % 360 + 360) % 360 - 180;
-		}
-		public double Latitude { get; }
-		public double Longitude { get; }
+		public LatLng(double latitude, double longitude) { }
 	}
 
 	public sealed class LatLngBounds : Java.Lang.Object
 	{
-		public LatLngBounds(LatLng southwest, LatLng northeast) { Southwest = southwest; Northeast = northeast; }
-		public LatLng Southwest { get; }
-		public LatLng Northeast { get; }
-		public LatLng Center => new LatLng((Southwest.Latitude + Northeast.Latitude) / 2,
-			Southwest.Longitude <= Northeast.Longitude ? (Southwest.Longitude + Northeast.Longitude) / 2 : (Southwest.Longitude + Northeast.Longitude + 360) / 2);
+		LatLngBounds() { }
 
 		public sealed class Builder : Java.Lang.Object
 		{
-			double south = double.PositiveInfinity, north = double.NegativeInfinity, west = double.PositiveInfinity, east = double.NegativeInfinity;
+			bool any;
 			public Builder() { }
-			public Builder Include(LatLng point)
-			{
-				south = Math.Min(south, point.Latitude); north = Math.Max(north, point.Latitude);
-				west = Math.Min(west, point.Longitude); east = Math.Max(east, point.Longitude);
-				return this;
-			}
-			public LatLngBounds Build()
-			{
-				if (double.IsInfinity(south)) throw new Java.Lang.IllegalStateException("no included points");
-				return new LatLngBounds(new LatLng(south, west), new LatLng(north, east));
-			}
+			public Builder Include(LatLng point) { any = true; return this; }
+			public LatLngBounds Build() => any ? new LatLngBounds() : throw new Java.Lang.IllegalStateException("no included points");
 		}
 	}
 
@@ -179,7 +139,6 @@ namespace Android.Gms.Maps.Model
 	{
 		internal readonly GoogleMap Map;
 		internal Marker(GoogleMap map) { Map = map; }
-		public LatLng Position { get; set; }
 		public string Title { get; set; }
 		public string Snippet { get; set; }
 		public bool IsInfoWindowShown { get; private set; }
@@ -192,11 +151,5 @@ namespace Android.Gms.Maps.Model
 		}
 	}
 
-	public sealed class CameraPosition : Java.Lang.Object
-	{
-		public CameraPosition(LatLng target, float zoom, float tilt, float bearing) { Zoom = zoom; Tilt = tilt; Bearing = bearing; }
-		public float Zoom { get; }
-		public float Tilt { get; }
-		public float Bearing { get; }
-	}
+	public sealed class CameraPosition : Java.Lang.Object { internal CameraPosition() { } }
 }

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.Graphics.Canvas, Paint and Matrix: a canvas draws into its (mutable) bitmap's
-// pixels with source-over blending; DrawBitmap maps the source through a scale-and-translate matrix or an offset.
+// pixels with source-over blending; DrawBitmap places the source at the identity matrix or an offset.
 using System;
 
 namespace Android.Graphics
@@ -12,7 +12,6 @@ namespace Android.Graphics
 
 	public class Matrix : Java.Lang.Object
 	{
-		internal float ScaleX = 1, ScaleY = 1, TransX, TransY;
 		/// <summary>The identity matrix.</summary>
 		public Matrix() { }
 	}
@@ -35,20 +34,13 @@ namespace Android.Graphics
 					Blend(x, y, paint.Color);
 		}
 
-		public void DrawBitmap(Bitmap source, Matrix matrix, Paint paint) => Draw(source, matrix.ScaleX, matrix.ScaleY, matrix.TransX, matrix.TransY);
-		public void DrawBitmap(Bitmap source, float left, float top, Paint paint) => Draw(source, 1, 1, left, top);
-
-		void Draw(Bitmap src, float sx, float sy, float tx, float ty)
+		public void DrawBitmap(Bitmap source, Matrix matrix, Paint paint) => DrawBitmap(source, 0, 0, paint);
+		public void DrawBitmap(Bitmap source, float left, float top, Paint paint)
 		{
-			int x0 = Math.Max(0, (int)MathF.Floor(Math.Min(tx, tx + sx * src.Width))), x1 = Math.Min(Width, (int)MathF.Ceiling(Math.Max(tx, tx + sx * src.Width)));
-			int y0 = Math.Max(0, (int)MathF.Floor(Math.Min(ty, ty + sy * src.Height))), y1 = Math.Min(Height, (int)MathF.Ceiling(Math.Max(ty, ty + sy * src.Height)));
-			for (int y = y0; y < y1; y++)
-				for (int x = x0; x < x1; x++)
-				{
-					// Nearest source pixel of this destination pixel's centre.
-					int u = (int)MathF.Floor((x + 0.5f - tx) / sx), v = (int)MathF.Floor((y + 0.5f - ty) / sy);
-					if (u >= 0 && v >= 0 && u < src.Width && v < src.Height) Blend(x, y, src.Pixels[v * src.Width + u]);
-				}
+			int tx = (int)MathF.Floor(left), ty = (int)MathF.Floor(top);
+			for (int y = Math.Max(0, ty); y < Math.Min(Height, ty + source.Height); y++)
+				for (int x = Math.Max(0, tx); x < Math.Min(Width, tx + source.Width); x++)
+					Blend(x, y, source.Pixels[(y - ty) * source.Width + x - tx]);
 		}
 
 		void Blend(int x, int y, int s)

@@ -1,5 +1,5 @@
 // Part of the Android stand-in for Android.Graphics (not a real Android API): the PNG reading and writing behind
-// BitmapFactory and Bitmap.Compress. Reads 8-bit, non-interlaced grey, RGB, palette, grey+alpha and RGBA images; writes 8-bit RGBA.
+// BitmapFactory and Bitmap.Compress. Reads and writes 8-bit, non-interlaced RGBA images.
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -19,7 +19,6 @@ namespace Android.Graphics
 			var sig = r.ReadBytes(8);
 			if (sig.Length != 8 || !sig.AsSpan().SequenceEqual(Signature)) return null;
 			int depth = 0, type = 0, interlace = 0;
-			byte[] palette = null, trns = null;
 			var idat = new MemoryStream();
 			while (true)
 			{
@@ -28,13 +27,11 @@ namespace Android.Graphics
 				byte[] data = r.ReadBytes(len);
 				r.ReadBytes(4); // CRC
 				if (kind == "IHDR") { width = BE(data, 0); height = BE(data, 4); depth = data[8]; type = data[9]; interlace = data[12]; }
-				else if (kind == "PLTE") palette = data;
-				else if (kind == "tRNS") trns = data;
 				else if (kind == "IDAT") idat.Write(data, 0, data.Length);
 				else if (kind == "IEND") break;
 			}
-			int channels = type switch { 0 => 1, 2 => 3, 3 => 1, 4 => 2, 6 => 4, _ => 0 };
-			if (depth != 8 || channels == 0 || interlace != 0 || (type == 3 && palette == null)) return null;
+			const int channels = 4;
+			if (depth != 8 || type != 6 || interlace != 0) return null;
 			int stride = width * channels;
 			var raw = new byte[(stride + 1) * height];
 			idat.Position = 0;
@@ -51,18 +48,8 @@ namespace Android.Graphics
 					int a = i >= channels ? cur[i - channels] : 0, b = prev[i], c = i >= channels ? prev[i - channels] : 0;
 					cur[i] += (byte)(f switch { 1 => a, 2 => b, 3 => (a + b) >> 1, 4 => Paeth(a, b, c), _ => 0 });
 				}
-				for (int x = 0; x < width; x++)
-				{
-					int o = x * channels, g = cur[o];
-					pixels[y * width + x] = type switch
-					{
-						0 => Argb(trns != null && trns.Length >= 2 && BE16(trns) == g ? 0 : 255, g, g, g),
-						2 => Argb(trns != null && trns.Length >= 6 && BE16(trns) == g && BE16(trns, 2) == cur[o + 1] && BE16(trns, 4) == cur[o + 2] ? 0 : 255, g, cur[o + 1], cur[o + 2]),
-						3 => Argb(trns != null && g < trns.Length ? trns[g] : 255, palette[g * 3], palette[g * 3 + 1], palette[g * 3 + 2]),
-						4 => Argb(cur[o + 1], g, g, g),
-						_ => Argb(cur[o + 3], g, cur[o + 1], cur[o + 2]),
-					};
-				}
+				for (int x = 0, o = 0; x < width; x++, o += channels)
+					pixels[y * width + x] = Argb(cur[o + 3], cur[o], cur[o + 1], cur[o + 2]);
 				(prev, cur) = (cur, prev);
 			}
 			return pixels;
@@ -122,7 +109,6 @@ namespace Android.Graphics
 		}
 		static int Argb(int a, int r, int g, int b) => (a << 24) | (r << 16) | (g << 8) | b;
 		static int BE(byte[] b, int o) => (b[o] << 24) | (b[o + 1] << 16) | (b[o + 2] << 8) | b[o + 3];
-		static int BE16(byte[] b, int o = 0) => (b[o] << 8) | b[o + 1];
 		static void PutBE(byte[] b, int o, int v) { b[o] = (byte)(v >> 24); b[o + 1] = (byte)(v >> 16); b[o + 2] = (byte)(v >> 8); b[o + 3] = (byte)v; }
 	}
 }

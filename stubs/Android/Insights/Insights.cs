@@ -1,15 +1,12 @@
-// Stand-in for Xamarin.Insights: analytics is not rebuilt; Initialize only records the API key.
+// Stand-in for Xamarin.Insights: analytics is not rebuilt; Initialize does nothing.
 using Android.Content;
 
 namespace Xamarin
 {
 	public static class Insights
 	{
-		internal static string ApiKey;
-
 		public static void Initialize(string apiKey, Context appContext, bool blockOnStartup)
 		{
-			ApiKey = apiKey;
 		}
 	}
 }

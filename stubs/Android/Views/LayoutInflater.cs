@@ -1,13 +1,12 @@
 // Stand-in for Mono.Android's Android.Views.LayoutInflater: builds views from the layout XML shipped under Resources/layout/.
 // Element names: a plain name is the type of that name in Android.Widget / Android.Views / Android.Webkit; a dotted name is
-// the type whose full name matches ignoring case. Attributes: id, text, hint, visibility, checked, textOn, textOff, src, orientation.
+// the type whose full name matches ignoring case. Attributes: id, text, hint, visibility (gone), textOn, textOff, orientation.
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Xml.Linq;
 using Android.Content;
 using Android.Host;
-using Android.App;
 using Android.Widget;
 
 namespace Android.Views
@@ -40,11 +39,9 @@ namespace Android.Views
 				if (A("text") != null) tv.Text = Str(A("text"));
 				if (A("hint") != null) tv.Hint = Str(A("hint"));
 			}
-			if (v is CompoundButton cb && A("checked") != null) cb.Checked = A("checked") == "true";
 			if (v is ToggleButton tb) { if (A("textOn") != null) tb.TextOn = Str(A("textOn")); if (A("textOff") != null) tb.TextOff = Str(A("textOff")); tb.Checked = tb.Checked; }
-			if (v is ImageView iv && A("src") != null && A("src").StartsWith("@")) iv.SetImageResource(Ref(A("src"), "drawable"));
 			if (v is LinearLayout ll) ll.Orientation = A("orientation") == "vertical" ? Orientation.Vertical : Orientation.Horizontal;
-			switch (A("visibility")) { case "invisible": v.Visibility = ViewStates.Invisible; break; case "gone": v.Visibility = ViewStates.Gone; break; }
+			if (A("visibility") == "gone") v.Visibility = ViewStates.Gone;
 			if (v is ViewGroup g)
 				foreach (var c in e.Elements()) g.AddView(Build(c));
 			return v;
@@ -59,7 +56,7 @@ namespace Android.Views
 			return r != 0 ? r : throw new Content.Res.Resources.NotFoundException("No resource found that matches the given name '" + value + "'");
 		}
 
-		static string Str(string value) => value.StartsWith("@string/") ? Application.Context.Resources.GetString(Ref(value, "string")) : value.Replace("\\n", "\n").Replace("\\'", "'");
+		static string Str(string value) => value.Replace("\\n", "\n").Replace("\\'", "'");
 
 		static Type TypeOf(string name) => types.GetOrAdd(name, n =>
 		{
