@@ -101,4 +101,21 @@ namespace InterfacesTests
 			Assert.Equal(25m, Me().LoyaltyAccounts.Single().UsdBalance);
 		}
 	}
+
+	/// <summary>The blurred background the panels show (AutofacApp.PreloadImage).</summary>
+	public class BlurTests
+	{
+		[Fact]
+		public void BlurSoftensASharpTwoColourEdge()
+		{
+			var sharp = Enumerable.Range(0, 10 * 6).Select(i => (int)(i % 10 < 5 ? Color.Black : Color.White)).ToArray();
+			var blurred = StackBlur.GetBlurredBitmap(Bitmap.CreateBitmap(sharp, 10, 6, Bitmap.Config.Argb8888), 2);
+			var pixels = new int[10 * 6];
+			blurred.GetPixels(pixels, 0, 10, 0, 0, 10, 6);
+			var red = pixels.Take(10).Select(p => p >> 16 & 255).ToArray();
+			Assert.Equal(0, red[0]);
+			Assert.InRange(red[4], 1, 254);
+			Assert.InRange(red[5], red[4] + 1, 254);
+		}
+	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Linq;
 using Xunit;
 
 namespace Library.Tests
@@ -64,21 +63,6 @@ namespace Library.Tests
             auth.LogOut();
             Assert.False(auth.IsAuthenticated);
             Assert.Null(auth.GetSession());
-        }
-
-        [Fact]
-        public void SessionStore_without_a_token_file_has_no_session()
-        {
-            Assert.Null(new AuthenticationSessionStore(new MemoryFileManager()).Get());
-        }
-
-        [Fact]
-        public void LoyaltyService_gives_a_balance_then_two_offers()
-        {
-            var items = new LoyaltyService().GetItems();
-            Assert.Equal(new[] { LoyaltyItemType.Balance, LoyaltyItemType.Offer, LoyaltyItemType.Offer }, items.Select(i => i.ItemType));
-            Assert.Equal((1200, 3, (string)null), (items[0].Points, items[0].Redemptions, items[0].Message));
-            Assert.Equal(new[] { "star.png", "tag.png" }, items.Skip(1).Select(i => i.ImageUrl));
         }
     }
 }

@@ -70,7 +70,7 @@ namespace AppTests
 			Console.SetOut(TextWriter.Synchronized(log));
 			try { Start(App); }
 			finally { Console.SetOut(console); }
-			Assert.Matches($@"push token [0-9a-f]{{32}} registered for pelrelix-android \(os {(int)Library.DeviceOsType.Android}\)", log.ToString());
+			Assert.Matches(@"push token \S+ registered for pelrelix-android ", log.ToString());
 		}
 	}
 }

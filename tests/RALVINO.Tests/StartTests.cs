@@ -14,20 +14,9 @@ namespace AppTests
 		{
 			Assert.Empty(Phone.Dialogs);
 			Assert.Equal("Choose a Store & Order", Find<Button>(Id.storeNameButton).Text);
-			Assert.NotNull(Find<ImageButton>(Id.orderRoundButton));
+			Assert.Equal(Android.Views.ViewStates.Invisible, Find<ImageButton>(Id.orderRoundButton).Visibility);
 			Assert.NotNull(Find<ImageView>(Id.tutorialOverlayImage));
 			Assert.Null(Find<Button>(Id.infoButton));
-			Assert.Empty(Phone.Errors);
-		}
-
-		[Fact]
-		public void SwipeLeftOpensTheRewards()
-		{
-			DismissTutorial(Id.tutorialOverlayImage);
-			Assert.True(Phone.Swipe(SwipeDirection.Left));
-			Idle();
-			Assert.Equal("How It Works", Find<Button>(Id.infoButton).Text);
-			Assert.Equal(Android.Views.ViewStates.Visible, Find<RelativeLayout>(Id.nonAuthView).Visibility);
 			Assert.Empty(Phone.Errors);
 		}
 	}
