@@ -1,14 +1,15 @@
 // This program stands in for the phone: the device's screen and touch, on the Android stand-in (Android.Host.Phone).
 // DeviceConsole starts an app and runs typed commands; Program wires it to the console. The screen is printed as text:
-//   activity NAME, then the top activity's visible views one a line, indented by depth ("ID Type state"; views with neither id
-//   nor state are left out and their children move up), list rows as "[N]" with the row's views under them, map markers as
-//   "[N] marker "title" "snippet"", web-view scripts as "script ..."; then each open dialog ("dialog "title"", "message ...",
-//   its views, "buttons [A] [B]"), and what came since the last command: "toast ...", "browser URL", "error: ...";
-//   "app closed" once the last activity finished.
-// Commands: tap ID | tap ID ROW | tap ID ROW CHILD-ID, type ID TEXT, focus ID, swipe left|right|up|down, press BUTTON-TEXT,
+//   activity NAME, then the top activity's visible views one a line, indented by depth ("ID Type state"; a view with no id is
+//   named by its hint, else its text, in quotes; views with neither id nor state are left out and their children move up),
+//   list rows as "[N]" with the row's views under them, map markers as "[N] marker "title" "snippet"", web-view scripts as
+//   "script ..."; then each open dialog ("dialog "title"", "message ...", its views, "buttons [A] [B]"), and what came since
+//   the last command: "toast ...", "browser URL", "error: ..."; "app closed" once the last activity finished.
+// Commands: tap ID | tap ID ROW | tap ID ROW CHILD-ID, type ID TEXT, focus ID, swipe left|right|up|down [ID], press BUTTON-TEXT,
 //   date YYYY-MM-DD, link URL, marker N, info N, location LAT LON, save ID FILE.png, back, help, quit. IDs are resource id
-//   names; the topmost visible view with the id is meant (the top dialog's first); a tap on a view that takes no taps reaches its
-//   nearest clickable parent (in a list row: else the row). Rows and markers count from 0.
+//   names, or the quoted name of a view with no id; the topmost visible view with the id is meant (the top dialog's first); a
+//   tap on a view that takes no taps reaches its nearest clickable parent (in a list row: else the row); "swipe DIRECTION ID"
+//   swipes across that view (to it, else its nearest parent that takes the touch). Rows and markers count from 0.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -32,8 +33,8 @@ namespace Device
 	public class DeviceConsole
 	{
 		public static readonly string[] Apps = { "PelreLix", "RALVINO" };
-		public const string Help = "commands: tap ID | tap ID ROW | tap ID ROW CHILD-ID, type ID TEXT, focus ID, swipe left|right|up|down, press BUTTON-TEXT,"
-			+ " date YYYY-MM-DD, link URL, marker N, info N, location LAT LON, save ID FILE.png, back, help, quit";
+		public const string Help = "commands: tap ID | tap ID ROW | tap ID ROW CHILD-ID, type ID TEXT, focus ID, swipe left|right|up|down [ID], press BUTTON-TEXT,"
+			+ " date YYYY-MM-DD, link URL, marker N, info N, location LAT LON, save ID FILE.png, back, help, quit (a view with no id: its \"name\" as printed)";
 		static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 		int toastMark, urlMark, errorMark;
 		string commandError;
@@ -88,7 +89,7 @@ namespace Device
 		Func<string> Parse(string verb, string rest, out string error)
 		{
 			error = null;
-			var a = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			var a = Regex.Matches(rest, "\"[^\"]*\"|\\S+").Select(x => x.Value).ToArray();
 			View v;
 			switch (verb)
 			{
@@ -104,7 +105,7 @@ namespace Device
 					return () => { if (target == null) Phone.TapRow(list, row); else Phone.Tap(target); return null; };
 				case "type":
 				{
-					var t = Regex.Match(rest, @"^(\S+)(?:\s+(.*))?$");
+					var t = Regex.Match(rest, @"^(""[^""]*""|\S+)(?:\s+(.*))?$");
 					if (!t.Success) break;
 					if ((v = Find(t.Groups[1].Value, null, out error)) == null) return null;
 					if (!(v is EditText edit)) { error = t.Groups[1].Value + " is no text field"; return null; }
@@ -115,9 +116,11 @@ namespace Device
 					if ((v = Find(a[0], null, out error)) == null) return null;
 					return () => { Phone.Focus(v); return null; };
 				case "swipe":
-					var dir = Enum.GetValues<SwipeDirection>().Where(d => a.Length == 1 && d.ToString().Equals(a[0], StringComparison.OrdinalIgnoreCase)).ToList();
+					var dir = Enum.GetValues<SwipeDirection>().Where(d => a.Length is 1 or 2 && d.ToString().Equals(a[0], StringComparison.OrdinalIgnoreCase)).ToList();
 					if (dir.Count == 0) break;
-					return () => Phone.Swipe(dir[0]) ? null : "(nothing took the swipe)";
+					v = null;
+					if (a.Length == 2 && (v = Find(a[1], null, out error)) == null) return null;
+					return () => Phone.Swipe(dir[0], over: v) ? null : "(nothing took the swipe)";
 				case "press":
 				{
 					var d = Phone.Dialogs.LastOrDefault();
@@ -177,15 +180,20 @@ namespace Device
 			return null;
 		}
 
-		/// <summary>The topmost visible view with the id name (in <paramref name="within"/>, else the dialogs top first, then the screen).</summary>
+		/// <summary>The topmost visible view with the id name, or with the quoted name of a view with no id (in <paramref name="within"/>, else the dialogs top first, then the screen).</summary>
 		View Find(string idName, View within, out string error)
 		{
 			error = null;
-			int id = AppResources.IdOf("id", idName);
-			var v = id == 0 ? null : (within == null ? Visible() : Tree(within).Reverse()).FirstOrDefault(x => x.Id == id);
-			if (v == null) error = id == 0 ? "no id \"" + idName + "\"" : "no visible view " + idName + (within == null ? " on screen" : " in that row");
+			bool named = idName.Length > 1 && idName[0] == '"' && idName[^1] == '"';
+			int id = named ? 0 : AppResources.IdOf("id", idName);
+			if (id == 0 && !named) { error = "no id \"" + idName + "\""; return null; }
+			var v = (within == null ? Visible() : Tree(within).Reverse()).FirstOrDefault(x => named ? Name(x) is string n && Quote(n) == idName : x.Id == id);
+			if (v == null) error = "no visible view " + idName + (within == null ? " on screen" : " in that row");
 			return v;
 		}
+
+		/// <summary>The name of a view with no id: its hint, else its text; null for other views.</summary>
+		static string Name(View v) => v.Id > 0 || !(v is TextView t) ? null : !string.IsNullOrEmpty(t.Hint) ? t.Hint : t.Text.Length > 0 ? t.Text : null;
 
 		/// <summary>Visible views, topmost first: the dialogs' (top dialog first), then the screen's; list rows are left out.</summary>
 		static IEnumerable<View> Visible() =>
@@ -244,9 +252,10 @@ namespace Device
 				WebView w => w.Url ?? "no page",
 				_ => map != null ? PlayServices.Markers(map).Count + " markers" : null
 			};
-			if (id != null || state != null)
+			var name = id ?? (Name(v) is string n ? Quote(n) : null);
+			if (name != null || state != null)
 			{
-				sb.Append(' ', depth * 2).Append(id == null ? "" : id + " ").Append(v.GetType().Name);
+				sb.Append(' ', depth * 2).Append(name == null ? "" : name + " ").Append(v.GetType().Name);
 				if (state != null) sb.Append(' ').Append(state);
 				if (v.IsFocused) sb.Append(" focused");
 				if (!v.Enabled) sb.Append(" disabled");

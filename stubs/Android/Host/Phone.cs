@@ -10,7 +10,8 @@
 //   Phone.Dialogs (showing dialogs, topmost last: Title, Message, ContentView, Buttons, Press(text), Cancelable), Phone.Toasts,
 //   Phone.BrowserUrls (URLs opened "in the browser" with ActionView), Phone.Errors (exceptions the UI thread met; the run goes on).
 //   Input, each run on the UI thread: Tap(View) (or its nearest clickable ancestor), TapRow(ListView, int position), Type(EditText, string), Focus(View),
-//   Swipe(SwipeDirection, float distancePx = 400, int durationMs = 100) (to the topmost visible view with a Touch handler),
+//   Swipe(SwipeDirection, float distancePx = 400, int durationMs = 100, View over = null) (to the topmost visible view with a Touch
+//   handler; across a given view: to it, else its nearest ancestor that takes the touch),
 //   PickDate(DateTime) (the top DatePickerDialog), Press(string buttonText) (the top dialog), FollowLink(WebView, string url), Back().
 //   AppResources: NameOf(id), KindOf(id), IdOf(kind, name), PathOf(id), PackageName, VersionName, FilesFolder().
 using System;
@@ -108,8 +109,9 @@ namespace Android.Host
 			TopActivity?.OnBackPressed();
 		});
 
-		/// <summary>Sends a Down, a few Moves and an Up from the screen's middle to the topmost visible view with a Touch handler (in the top dialog while one is open); false when none takes it.</summary>
-		public static bool Swipe(SwipeDirection direction, float distancePx = 400, int durationMs = 100) => Invoke(() =>
+		/// <summary>Sends a Down, a few Moves and an Up from the screen's middle to the topmost visible view with a Touch handler (in the top dialog while one is open),
+		/// or across <paramref name="over"/> to it or its nearest ancestor that takes the Down; false when none takes it.</summary>
+		public static bool Swipe(SwipeDirection direction, float distancePx = 400, int durationMs = 100, View over = null) => Invoke(() =>
 		{
 			var dialog = Dialogs.LastOrDefault();
 			View root = dialog != null ? dialog.Root : Screen;
@@ -119,7 +121,7 @@ namespace Android.Host
 			long t0 = Environment.TickCount64;
 			const int steps = 5;
 			MotionEvent At(MotionEventActions a, int i) => new MotionEvent(a, x0 + dx * distancePx * i / steps, y0 + dy * distancePx * i / steps, t0 + (long)durationMs * i / steps);
-			var target = TouchCandidates(root).FirstOrDefault(v => v.DispatchTouchEvent(At(MotionEventActions.Down, 0)));
+			var target = (over != null ? Ancestors(over) : TouchCandidates(root)).FirstOrDefault(v => v.DispatchTouchEvent(At(MotionEventActions.Down, 0)));
 			if (target == null) return false;
 			for (int i = 1; i < steps; i++) target.DispatchTouchEvent(At(MotionEventActions.Move, i));
 			target.DispatchTouchEvent(At(MotionEventActions.Up, steps));
@@ -133,6 +135,11 @@ namespace Android.Host
 				for (int i = g.ChildCount - 1; i >= 0; i--)
 					foreach (var c in TouchCandidates(g.GetChildAt(i))) yield return c;
 			if (v.HasTouchHandler) yield return v;
+		}
+
+		static IEnumerable<View> Ancestors(View v)
+		{
+			for (; v != null; v = v.Parent as View) yield return v;
 		}
 
 		// ---- called by the stand-in ----

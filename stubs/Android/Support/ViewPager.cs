@@ -1,6 +1,7 @@
 // Stand-in for the support libraries' Android.Support.V4.View.ViewPager / PagerAdapter, Android.Support.V13.App.FragmentPagerAdapter,
 // and ViewPagerIndicator's DK.Ostebaronen.Droid.ViewPagerIndicator.CirclePageIndicator. The pager shows its current page: the
 // adapter's fragment for CurrentItem (GetItem once per position, then OnCreateView), built in a layout pass posted after changes.
+// A horizontal swipe over the pager turns the page: to the left the next, to the right the previous; at either end it stays put.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -20,6 +21,9 @@ namespace Android.Support.V4.View
 		int current;
 		readonly Dictionary<int, Fragment> pages = new Dictionary<int, Fragment>();
 		bool dirty;
+		MotionEvent down;
+		// The least horizontal travel of a swipe that turns the page.
+		const float MinFlingDistance = 25;
 		public ViewPager(Context context) : base(context) { }
 		public PagerAdapter Adapter
 		{
@@ -39,6 +43,19 @@ namespace Android.Support.V4.View
 				if (v == current) return;
 				current = v; Invalidated();
 			}
+		}
+		/// <summary>Takes the touches while it has pages; on the Up of a swipe that is mostly horizontal and long enough, turns one page.</summary>
+		public override bool DispatchTouchEvent(MotionEvent e)
+		{
+			if (adapter == null || adapter.Count == 0) return false;
+			if (e.Action == MotionEventActions.Down) down = e;
+			else if (e.Action == MotionEventActions.Up && down != null)
+			{
+				float dx = e.GetX() - down.GetX(), dy = e.GetY() - down.GetY();
+				down = null;
+				if (Math.Abs(dx) > Math.Abs(dy) && Math.Abs(dx) >= MinFlingDistance) CurrentItem += dx < 0 ? 1 : -1;
+			}
+			return true;
 		}
 		void Invalidated() { if (dirty) return; dirty = true; Android.Host.UiThread.Post(Layout); }
 		/// <summary>Shows the current page (the layout pass); the host can call it to be sure the page is current.</summary>
