@@ -78,7 +78,7 @@ namespace Android.Gms.Maps
 			CameraChanged();
 		}
 
-		/// <summary>A tap on a marker: the listener first; unless it returns true, the map shows the info window and centres on the marker.</summary>
+		/// <summary>A tap on a marker: the listener first; unless it returns true, the map shows the info window and moves its camera (a camera change).</summary>
 		internal bool ClickMarker(Marker m)
 		{
 			if (markerClick != null && markerClick.OnMarkerClick(m)) return true;
