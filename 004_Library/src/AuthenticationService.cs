@@ -52,11 +52,26 @@ namespace Library
 
                 var task = client.PostAsync(Configuration.BASE_URL + "token", content);
 
-                var response = task.Result;
+                HttpResponseMessage response = null;
+                AuthenticationSession authenticationSession = null;
+                try
+                {
+                    response = task.Result;
 
-                var contentString = response.Content.ReadAsStringAsync().Result;
+                    var contentString = response.Content.ReadAsStringAsync().Result;
 
-                var authenticationSession =  JsonConvert.DeserializeObject<AuthenticationSession>(contentString);
+                    authenticationSession =  JsonConvert.DeserializeObject<AuthenticationSession>(contentString);
+                }
+                catch (AggregateException) { }
+                catch (JsonException) { }
+
+                // No reply (the back end out of reach), a reply with no session in it (an empty
+                // body or an error page), or a refusal with no error of its own is returned as a
+                // failed sign-in too.
+                if (authenticationSession == null || (!response.IsSuccessStatusCode && string.IsNullOrEmpty(authenticationSession.Error)))
+                {
+                    authenticationSession = new AuthenticationSession { Error = "server_error", ErrorDescription = "Could not sign in, please try again." };
+                }
 
                 // Null and empty Error both mean success; only then is the session written to the
                 // store.

@@ -16,7 +16,7 @@ namespace Library
         public async Task<IList<MerchantLocation>> GetByAppId(Guid appId)
         {
             var uri = Configuration.BASE_URL + "api/MerchantLocation/GetByApplicationId/" + appId.ToString() + "/";
-            HttpClient httpClient = new HttpClient(new NativeMessageHandler());
+            using HttpClient httpClient = new HttpClient(new NativeMessageHandler());
             // GetStringAsync throws on a non-success status code, so callers see an exception, not
             // an empty list.
             var json = await httpClient.GetStringAsync(uri);
@@ -31,7 +31,7 @@ namespace Library
         public async Task<IList<MerchantLocation>> GetSitesForToday(Guid appId)
         {
             var uri = Configuration.BASE_URL + "api/MerchantLocation/GetLocationSitesForToday/" + appId.ToString() + "/";
-            HttpClient httpClient = new HttpClient(new NativeMessageHandler());
+            using HttpClient httpClient = new HttpClient(new NativeMessageHandler());
             var json = await httpClient.GetStringAsync(uri);
             var response = JsonConvert.DeserializeObject<MerchantLocationsResult>(json);
             return response.MerchantLocations;
