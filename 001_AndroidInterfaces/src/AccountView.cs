@@ -75,7 +75,7 @@ namespace Android.Interfaces
         /// <summary>
         /// async void so it can be called fire-and-forget from click handlers and completion
         /// callbacks; the visibility toggle happens synchronously, and the profile fields fill in
-        /// once the user fetch returns.
+        /// once the user fetch returns. A failed fetch shows its error in a toast.
         /// </summary>
         private async void UpdateAuthentication()
         {
@@ -90,11 +90,18 @@ namespace Android.Interfaces
 
 
                 IUserService userService = AutofacApp.Container.Resolve<IUserService>();
-                // userInfo is only assigned here, after the await, so handlers that read it (card
-                // removal) depend on this fetch having completed at least once while signed in.
-                userInfo = await userService.Get(session, AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
+                try
+                {
+                    // userInfo is only assigned here, after the await, so handlers that read it (card
+                    // removal) depend on this fetch having completed at least once while signed in.
+                    userInfo = await userService.Get(session, AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
 
-                UpdateAuthenticatedView(userInfo);
+                    UpdateAuthenticatedView(userInfo);
+                }
+                catch (Exception exception)
+                {
+                    Toast.MakeText(AutofacApp.AppContext, exception.Message, ToastLength.Long).Show();
+                }
             }
             else
             {
@@ -189,8 +196,15 @@ namespace Android.Interfaces
                                 // must be the same one the adapter was built from in
                                 // UpdateAuthenticatedView; the refresh below rebuilds both from
                                 // the server after removal.
-                                await userService.RemovePaymentMethod(session, userInfo.PaymentMethods[e.Position]);
-                                UpdateAuthentication();
+                                try
+                                {
+                                    await userService.RemovePaymentMethod(session, userInfo.PaymentMethods[e.Position]);
+                                    UpdateAuthentication();
+                                }
+                                catch (Exception exception)
+                                {
+                                    Toast.MakeText(AutofacApp.AppContext, exception.Message, ToastLength.Long).Show();
+                                }
                             });
                             dialog.SetNegativeButton("Cancel", delegate (object sender2, DialogClickEventArgs e2) { });
                             dialog.Show();
@@ -588,11 +602,14 @@ namespace Android.Interfaces
                         }
                         await userService.UpdateUser(authenticationService.GetSession(), request);
                         // Refresh and dismiss run only after the update call completes without
-                        // throwing; on an exception the dialog stays open.
+                        // throwing; on an exception the dialog stays open and a toast shows the error.
                         parent.UpdateAuthentication();
                         Dismiss();
                     }
-                    catch (Exception exception) { }
+                    catch (Exception exception)
+                    {
+                        Toast.MakeText(AutofacApp.AppContext, exception.Message, ToastLength.Long).Show();
+                    }
                     
                 };
 

@@ -52,9 +52,8 @@ namespace Android.Interfaces
 		{
 			var location = LocationServices.FusedLocationApi.GetLastLocation(client);
 			currentLocation = location;
-			// This throws when LocationChanged has no subscriber; the event may also carry a null
-			// Location.
-			LocationChanged(this, new LocationChangedEventArgs() { Location = location});
+			// With no subscriber the location is only kept; the event may carry a null Location.
+			LocationChanged?.Invoke(this, new LocationChangedEventArgs() { Location = location});
 			// Disconnects after the first read, so a new position needs another Setup call.
 			client.Disconnect();
 		}

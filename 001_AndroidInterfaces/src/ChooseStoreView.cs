@@ -200,15 +200,18 @@ namespace Android.Interfaces
                     {
                         storeMapView.Visibility = ViewStates.Visible;
                         storeListView.Visibility = ViewStates.Gone;
-                        // Every map tap adds a new MapFragment to the same container instead of
-                        // reusing the first one.
-                        mapFragment = MapFragment.NewInstance();
-                        var fragmentTx = AutofacApp.FragmentManager.BeginTransaction();
-                        fragmentTx.Add(Resource.Id.storeMapView, mapFragment);
-                        fragmentTx.Commit();
-                        // OnMapReady is called back once the map is ready and places markers from
-                        // the locations loaded at that moment.
-                        mapFragment.GetMapAsync(this);
+                        // The first map tap adds the MapFragment; later taps show the same one
+                        // again.
+                        if (mapFragment == null)
+                        {
+                            mapFragment = MapFragment.NewInstance();
+                            var fragmentTx = AutofacApp.FragmentManager.BeginTransaction();
+                            fragmentTx.Add(Resource.Id.storeMapView, mapFragment);
+                            fragmentTx.Commit();
+                            // OnMapReady is called back once the map is ready and places markers from
+                            // the locations loaded at that moment.
+                            mapFragment.GetMapAsync(this);
+                        }
                     };
 
                     // Feeds touches on the root view to the gesture listener below, where a
@@ -233,21 +236,29 @@ namespace Android.Interfaces
         }
 
         /// <summary>
-        /// async void: exceptions from the service calls are not returned to a caller.
+        /// async void: exceptions from the service calls are not returned to a caller, so a failed
+        /// call shows its error in a toast and leaves the list empty.
         /// </summary>
         public async void UpdateLocations()
         {
             var svc = AutofacApp.Container.Resolve<IMerchantLocationService>();
-            if (AutofacApp.AppConfiguration.IsFoodTruck)
+            try
             {
-                locations = await svc.GetSitesForToday(AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
+                if (AutofacApp.AppConfiguration.IsFoodTruck)
+                {
+                    locations = await svc.GetSitesForToday(AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
 
-                // A truck with no hour spans is treated as not serving now and is dropped.
-                locations = locations.Where(p => p.HourSpans != null && p.HourSpans.Count > 0).ToList();
+                    // A truck with no hour spans is treated as not serving now and is dropped.
+                    locations = locations.Where(p => p.HourSpans != null && p.HourSpans.Count > 0).ToList();
+                }
+                else
+                {
+                    locations = await svc.GetByAppId(AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
+                }
             }
-            else
+            catch (Exception exception)
             {
-                locations = await svc.GetByAppId(AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
+                Toast.MakeText(AutofacApp.AppContext, exception.Message, ToastLength.Long).Show();
             }
 
             if (locations != null)
@@ -309,7 +320,7 @@ namespace Android.Interfaces
                         var hourSpan = location.HourSpans.First();
                         // The trailing ".Id" is what the click handlers parse to find the
                         // location, so it must stay the last dot-separated part.
-                        snippet += !string.IsNullOrEmpty(hourSpan.Description) ? hourSpan.Description : hourSpan.SiteAddress + " " + location.HourSpans.First().ToFormattedString();
+                        snippet += (!string.IsNullOrEmpty(hourSpan.Description) ? hourSpan.Description : hourSpan.SiteAddress) + " " + location.HourSpans.First().ToFormattedString();
 
                         // A truck's marker sits at its current hour span's coordinates, not at the
                         // location's stored coordinates.

@@ -97,11 +97,19 @@ namespace Android.Interfaces
                     };
 
                     // The new card is created under the first merchant id of the current app.
-                    // UpdateAuthentication then refetches the user so the pager picks up the card.
+                    // UpdateAuthentication then refetches the user so the pager picks up the card;
+                    // a failed call shows its error in a toast.
                     addVirtualCardButton.Click += async (sender, e) =>
                     {
-                        userService.CreateRewardCard(authenticationService.GetSession(), AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0]);
-                        UpdateAuthentication();
+                        try
+                        {
+                            userService.CreateRewardCard(authenticationService.GetSession(), AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0]);
+                            UpdateAuthentication();
+                        }
+                        catch (Exception ex)
+                        {
+                            Toast.MakeText(AutofacApp.AppContext, ex.Message, ToastLength.Long).Show();
+                        }
                     };
 
 
@@ -244,8 +252,8 @@ namespace Android.Interfaces
 
         /// <summary>
         /// The member panel becomes visible before the user fetch finishes. The cards are filled in
-        /// only after the await returns. Because the method is async void, callers cannot wait for
-        /// it.
+        /// only after the await returns; a failed fetch shows its error in a toast. Because the
+        /// method is async void, callers cannot wait for it.
         /// </summary>
         public async void UpdateAuthentication()
         {
@@ -254,8 +262,15 @@ namespace Android.Interfaces
             {
                 authenticatedView.Visibility = ViewStates.Visible;
                 nonAuthenticatedView.Visibility = ViewStates.Gone;
-                var userInfo = await userService.Get(session, AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
-                UpdateAuthenticatedView(userInfo);
+                try
+                {
+                    var userInfo = await userService.Get(session, AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
+                    UpdateAuthenticatedView(userInfo);
+                }
+                catch (Exception ex)
+                {
+                    Toast.MakeText(AutofacApp.AppContext, ex.Message, ToastLength.Long).Show();
+                }
             }
             else
             {

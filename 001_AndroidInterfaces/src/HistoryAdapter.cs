@@ -54,16 +54,20 @@ namespace Android.Interfaces
             view.FindViewById<TextView>(Resource.Id.priceText).Text = order.Total.ToString("C");
             view.FindViewById<TextView>(Resource.Id.orderDetailsText).Text = order.ItemsString;
 
-            // A recycled convertView already has a handler from its earlier row, so each reuse
-            // adds one more and a tap can start several activities.
-            view.FindViewById<Button>(Resource.Id.orderButton).Click += (sender, e) =>
+            // Only a newly inflated row gets the handler; a recycled convertView keeps its one
+            // handler, which reads the row's current position from the button's tag.
+            view.FindViewById<Button>(Resource.Id.orderButton).Tag = position;
+            if (convertView == null)
             {
-                Intent orderIntent = new Intent(AutofacApp.MainActivity, typeof(OrderActivity));
-                // The order travels as JSON under the "selectedOrder" key, so OrderActivity must
-                // deserialise the same Order shape.
-                orderIntent.PutExtra("selectedOrder", JsonConvert.SerializeObject(order));
-                AutofacApp.MainActivity.StartActivity(orderIntent);
-            };
+                view.FindViewById<Button>(Resource.Id.orderButton).Click += (sender, e) =>
+                {
+                    Intent orderIntent = new Intent(AutofacApp.MainActivity, typeof(OrderActivity));
+                    // The order travels as JSON under the "selectedOrder" key, so OrderActivity must
+                    // deserialise the same Order shape.
+                    orderIntent.PutExtra("selectedOrder", JsonConvert.SerializeObject(orders[(int)((View)sender).Tag]));
+                    AutofacApp.MainActivity.StartActivity(orderIntent);
+                };
+            }
             
             return view;
         }

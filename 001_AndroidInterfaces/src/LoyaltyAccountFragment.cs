@@ -8,6 +8,7 @@ using Android.Widget;
 using Android.Graphics;
 using ZXing.Mobile;
 using ZXing.Common;
+using Newtonsoft.Json;
 
 namespace Android.Interfaces
 {
@@ -20,14 +21,25 @@ namespace Android.Interfaces
         private Library.LoyaltyAccount account;
         private bool frontShowing;
 
+        /// <summary>
+        /// The system recreates the fragment through this constructor and hands back its
+        /// arguments, which hold the account.
+        /// </summary>
+        public LoyaltyAccountFragment()
+        {
+        }
+
         public LoyaltyAccountFragment(Library.LoyaltyAccount account)
         {
             this.account = account;
+            Arguments = new Bundle();
+            Arguments.PutString("account", JsonConvert.SerializeObject(account));
         }
 
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            account = JsonConvert.DeserializeObject<Library.LoyaltyAccount>(Arguments.GetString("account"));
         }
             
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)

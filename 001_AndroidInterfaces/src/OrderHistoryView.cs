@@ -40,7 +40,7 @@ namespace Android.Interfaces
 
         /// <summary>
         /// Shows one of the two panels based on the current authentication state. Async void, so
-        /// exceptions from the awaited service calls are not observed by any caller.
+        /// a failed refresh is caught here and shown as a single error row.
         /// </summary>
         private async void UpdateAuthentication()
         {
@@ -54,21 +54,28 @@ namespace Android.Interfaces
                 // A placeholder row keeps the list from looking empty while the two awaits below
                 // are pending.
                 historyList.Adapter = new ArrayAdapter<string>(AutofacApp.MainActivity, Android.Resource.Layout.SimpleListItem1, new string[]{"Loading..."});
-                var merchantLocationService = AutofacApp.Container.Resolve<Library.IMerchantLocationService>();
-                // Locations are fetched first because each order is matched to one below.
-                var locations = await merchantLocationService.GetByAppId(AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
-                var userService = AutofacApp.Container.Resolve<Library.IUserService>();
-                var orders = await userService.GetOrders(session, AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
-                // Newest first; the result is a new list, so the service's own ordering is not
-                // relied on.
-                orders = orders.OrderByDescending(x => x.OrderDate).ToList();
-                foreach (var order in orders)
+                try
                 {
-                    // Single throws if an order's location id matches no fetched location or more
-                    // than one, which aborts the whole refresh.
-                    order.MerchantLocation = locations.Where(l => l.Id == order.Location.Id).Single();
+                    var merchantLocationService = AutofacApp.Container.Resolve<Library.IMerchantLocationService>();
+                    // Locations are fetched first because each order is matched to one below.
+                    var locations = await merchantLocationService.GetByAppId(AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
+                    var userService = AutofacApp.Container.Resolve<Library.IUserService>();
+                    var orders = await userService.GetOrders(session, AutofacApp.AppConfiguration.CurrentApp.ApplicationId);
+                    // Newest first; the result is a new list, so the service's own ordering is not
+                    // relied on.
+                    orders = orders.OrderByDescending(x => x.OrderDate).ToList();
+                    foreach (var order in orders)
+                    {
+                        // Single throws if an order's location id matches no fetched location or more
+                        // than one, which ends the whole refresh in the error row below.
+                        order.MerchantLocation = locations.Where(l => l.Id == order.Location.Id).Single();
+                    }
+                    UpdateAuthenticatedView(orders);
                 }
-                UpdateAuthenticatedView(orders);
+                catch (Exception)
+                {
+                    historyList.Adapter = new ArrayAdapter<string>(AutofacApp.MainActivity, Android.Resource.Layout.SimpleListItem1, new string[] { "Could not load orders, please try again." });
+                }
             }
             else
             {

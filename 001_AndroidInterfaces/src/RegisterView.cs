@@ -349,12 +349,15 @@ namespace Android.Interfaces
                 var activity = this.parent != null ? this.parent : AutofacApp.MainActivity;
                 // DatePickerDialog months are zero-based, hence Month - 1; e2.Date comes back as a
                 // DateTime.
-                new DatePickerDialog(activity, delegate(object sender2, DatePickerDialog.DateSetEventArgs e2){
+                var datePicker = new DatePickerDialog(activity, delegate(object sender2, DatePickerDialog.DateSetEventArgs e2){
                     _date = e2.Date;
                     dateOfBirthText.Text = _date.ToString("d");
                     // Clearing focus lets the next focus on the field reopen the picker.
                     dateOfBirthText.ClearFocus();
-                }, _date.Year, _date.Month - 1, _date.Day).Show(); 
+                }, _date.Year, _date.Month - 1, _date.Day);
+                // A picker closed without a date clears the focus too.
+                datePicker.DismissEvent += delegate { dateOfBirthText.ClearFocus(); };
+                datePicker.Show(); 
            }
         }
     }

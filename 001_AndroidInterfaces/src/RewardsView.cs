@@ -116,10 +116,17 @@ namespace Android.Interfaces
 
 					addVirtualCardButton.Click += async (sender, e) =>
 					{
-						// Only the first merchant id is used; an empty MerchantIds list throws
-						// here.
-						var user = userService.CreateRewardCard(authenticationService.GetSession(), AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0]);
-						UpdateAuthentication();
+						try
+						{
+							// Only the first merchant id is used; an empty MerchantIds list, like a
+							// failed call, ends in a toast with the error.
+							var user = userService.CreateRewardCard(authenticationService.GetSession(), AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0]);
+							UpdateAuthentication();
+						}
+						catch (System.Exception ex)
+						{
+							Toast.MakeText(AutofacApp.AppContext, ex.Message, ToastLength.Long).Show();
+						}
 					};
 
 					addExistingCardButton = view.FindViewById<Button>(Resource.Id.addCardButton);

@@ -145,7 +145,7 @@ namespace Android.Interfaces
 
                         // A failed session (Error set) does not reach SignInComplete; its
                         // ErrorDescription is shown instead.
-                        if (!string.IsNullOrEmpty(session.ErrorDescription))
+                        if (session != null && !string.IsNullOrEmpty(session.ErrorDescription))
                         {
                             AlertDialog.Builder builder;
                             Dialog dialog = null;

@@ -89,7 +89,9 @@ namespace Android.Interfaces
                 yp = -radius * width;
                 for (i = -radius; i <= radius; i++)
                 {
-                    yi = Math.Max(0, yp) + x;
+                    // Row offsets outside the bitmap are clamped to the first and last rows, so
+                    // the top and bottom edges repeat their border colour.
+                    yi = Math.Min(hm * width, Math.Max(0, yp)) + x;
                     rSum += r[yi];
                     gSum += g[yi];
                     bSum += b[yi];

@@ -60,6 +60,50 @@ namespace InterfacesTests
 		}
 
 		[Fact]
+		public void MapShowsEachStoreOnceAndASecondTapOnAMarkerChoosesIt()
+		{
+			Home();
+			Tap(Id.storeNameButton);
+			Tap(Id.mapButton);
+			Tap(Id.nearestButton);
+			Tap(Id.mapButton);
+			var container = Find<RelativeLayout>(Id.storeMapView);
+			var maps = Phone.Invoke(() => Enumerable.Range(0, container.ChildCount).Select(i => PlayServices.MapOf(container.GetChildAt(i))).ToArray());
+			var markers = PlayServices.Markers(Assert.Single(maps));
+			Assert.Equal(new[] { "Takeaway Downtown", "Takeaway Harbour" }, markers.Select(m => m.Title));
+			Assert.False(Phone.Invoke(() => PlayServices.ClickMarker(markers[1])));
+			Assert.True(Phone.Invoke(() => PlayServices.ClickMarker(markers[1])));
+			Idle();
+			Assert.False(Shown(Id.storeMapView));
+			Assert.Equal("Takeaway Harbour", Text(Id.storeNameButton));
+		}
+
+		[Fact]
+		public void EachPanelShowsTheErrorWhenTheBackEndIsDown()
+		{
+			Home(ownBackend: true);
+			SignIn();
+			Swipe(SwipeDirection.Down);
+			BackEndDown();
+			Phone.TapRow(Find<ListView>(Id.paymentMethodsListView), 1);
+			Idle();
+			Press("Delete");
+			Tap(Id.homeButton);
+			Swipe(SwipeDirection.Down);
+			Tap(Id.homeButton);
+			Swipe(SwipeDirection.Right);
+			Assert.Equal("Could not load orders, please try again.", Phone.Invoke(() => ((TextView)Find<ListView>(Id.historyListView).GetChildAt(0)).Text));
+			Swipe(SwipeDirection.Left);
+			Tap(Id.storeNameButton);
+			Assert.Empty(Rows(Id.storeListView));
+			Tap(Id.backArrowImageButton);
+			Swipe(SwipeDirection.Left);
+			Tap(Id.addVirtualCardButton);
+			// The removal, the account's refresh, the stores and the new card each failed.
+			Assert.Equal(4, Phone.Toasts.Count(t => t.StartsWith("Connection refused")));
+		}
+
+		[Fact]
 		public void FoodTruckModeListsTodaysTrucksAndATapOpensOrdering()
 		{
 			Start();

@@ -85,6 +85,19 @@ namespace InterfacesTests
 			Tap(Phone.Invoke(() => Find<ListView>(Id.historyListView).GetChildAt(0).FindViewById<Button>(Id.orderButton)));
 			Top<OrderActivity>();
 			Assert.Equal(Url(4, "repeatOrder/5005"), Find<WebView>(Id.webView1).Url);
+
+			// A row view recycled for the second order opens that order alone.
+			Phone.Back();
+			Idle();
+			Tap(Phone.Invoke(() =>
+			{
+				var list = Find<ListView>(Id.historyListView);
+				return list.Adapter.GetView(1, list.Adapter.GetView(0, null, list), list).FindViewById<Button>(Id.orderButton);
+			}));
+			Assert.Equal(Url(3, "repeatOrder/5004"), Find<WebView>(Id.webView1).Url);
+			Phone.Back();
+			Idle();
+			Top<Android.RALVINO.MainActivity>();
 		}
 	}
 }

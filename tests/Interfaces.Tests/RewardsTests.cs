@@ -100,6 +100,20 @@ namespace InterfacesTests
 			Assert.Equal("Balance: $25.00", Text(Id.balanceText));
 			Assert.Equal(25m, Me().LoyaltyAccounts.Single().UsdBalance);
 		}
+
+		[Fact]
+		public void DemoRewardsShowTheErrorWhenTheBackEndIsDown()
+		{
+			Start(ownBackend: true);
+			Rebrand(b => b.RegisterType<DemoRewardsView>().As<IRewardsView>());
+			Tap(Id.tutorialOverlayImage);
+			SignIn();
+			BackEndDown();
+			Swipe(SwipeDirection.Left);
+			Tap(Id.addVirtualCardButton);
+			// The user's fetch (made twice as the panel opens) and the new card each failed.
+			Assert.Equal(3, Phone.Toasts.Count(t => t.StartsWith("Connection refused")));
+		}
 	}
 
 	/// <summary>The blurred background the panels show (AutofacApp.PreloadImage).</summary>
@@ -116,6 +130,12 @@ namespace InterfacesTests
 			Assert.Equal(0, red[0]);
 			Assert.InRange(red[4], 1, 254);
 			Assert.InRange(red[5], red[4] + 1, 254);
+
+			// A strip no taller than the radius repeats its bottom row below it.
+			var strip = StackBlur.GetBlurredBitmap(Bitmap.CreateBitmap(sharp.Take(10 * 2).ToArray(), 10, 2, Bitmap.Config.Argb8888), 2);
+			var stripPixels = new int[10 * 2];
+			strip.GetPixels(stripPixels, 0, 10, 0, 0, 10, 2);
+			Assert.Equal(pixels.Take(10 * 2), stripPixels);
 		}
 	}
 }

@@ -79,6 +79,9 @@ namespace InterfacesTests
 
 		protected static void Idle() => Assert.True(Phone.WaitForIdle(), "the app did not settle");
 
+		/// <summary>Stops the test's own back end, as when the phone loses its connection.</summary>
+		protected void BackEndDown() => own.StopAsync().Wait();
+
 		protected static T Service<T>() => AutofacApp.Container.Resolve<T>();
 
 		protected static IAuthenticationSession SignIn(string email = Demo, string password = Password)

@@ -44,6 +44,19 @@ namespace InterfacesTests
 		}
 
 		[Fact]
+		public void SignInWithTheBackEndDownShowsAnErrorAndKeepsTheForm()
+		{
+			OpenSignIn(ownBackend: true);
+			BackEndDown();
+			Type(Id.emailText, Demo);
+			Type(Id.passwordText, Password);
+			Tap(Id.signInButton);
+			Assert.Equal("Could not sign in, please try again.", TopDialog.Message);
+			Press("OK");
+			Assert.True(Shown(Id.passwordText));
+		}
+
+		[Fact]
 		public void ForgotPasswordReportsAnUnknownEmailOnly()
 		{
 			OpenSignIn();

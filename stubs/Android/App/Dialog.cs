@@ -26,6 +26,7 @@ namespace Android.App
 		/// <summary>Host-readable: button texts, positive first.</summary>
 		public virtual IReadOnlyList<string> Buttons => Array.Empty<string>();
 		internal event Action Dismissed;
+		public event EventHandler DismissEvent;
 
 		internal void SetCancelable(bool flag) => Cancelable = flag;
 		internal void SetContentView(View view) => ContentView = view;
@@ -36,6 +37,7 @@ namespace Android.App
 			IsShowing = false;
 			Android.Host.Phone.Dismissed(this);
 			Dismissed?.Invoke();
+			DismissEvent?.Invoke(this, EventArgs.Empty);
 		}
 		internal void Cancel() => Dismiss();
 		/// <summary>Host-side: presses the button with this text (its handler runs, then the dialog closes).</summary>

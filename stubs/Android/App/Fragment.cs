@@ -9,6 +9,7 @@ namespace Android.App
 	public class Fragment : Java.Lang.Object
 	{
 		public View View { get; private set; }
+		public Bundle Arguments { get; set; }
 		public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.Instance;
 		public virtual void OnCreate(Bundle savedInstanceState) { }
 		public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;

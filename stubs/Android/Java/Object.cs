@@ -1,8 +1,19 @@
-// Stand-in for Mono.Android's Java.Lang.Object (base of every Java-bound type), the Java.Lang exceptions the stand-in throws,
-// and Java.IO.File (Context.FilesDir).
+// Stand-in for Mono.Android's Java.Lang.Object (base of every Java-bound type) with its conversions to and from int (a boxed
+// Java.Lang.Integer), the Java.Lang exceptions the stand-in throws, and Java.IO.File (Context.FilesDir).
 namespace Java.Lang
 {
-	public class Object { }
+	public class Object
+	{
+		public static implicit operator Object(int value) => new Integer(value);
+		public static explicit operator int(Object value) => ((Integer)value).IntValue();
+	}
+
+	public sealed class Integer : Object
+	{
+		readonly int value;
+		public Integer(int value) { this.value = value; }
+		public int IntValue() => value;
+	}
 
 	public class Throwable : System.Exception { public Throwable(string message) : base(message) { } }
 	public class Exception : Throwable { public Exception(string message) : base(message) { } }

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Views.View: id, parent, visibility, click/touch/focus events, focus, layout params
+// Stand-in for Mono.Android's Android.Views.View: id, parent, visibility, click/touch/focus events, focus, layout params, tag
 // (background and animation members: View.Graphics.cs).
 using System;
 using Android.Content;
@@ -20,6 +20,7 @@ namespace Android.Views
 		public bool Clickable { get; set; }
 		public bool IsFocused { get; private set; }
 		public ViewGroup.LayoutParams LayoutParameters { get; set; }
+		public Java.Lang.Object Tag { get; set; }
 		public Android.OS.IBinder WindowToken => Android.OS.WindowToken.Instance;
 
 		public event EventHandler Click;
