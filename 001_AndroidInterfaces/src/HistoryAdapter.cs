@@ -56,10 +56,11 @@ namespace Android.Interfaces
 
             // Only a newly inflated row gets the handler; a recycled convertView keeps its one
             // handler, which reads the row's current position from the button's tag.
-            view.FindViewById<Button>(Resource.Id.orderButton).Tag = position;
+            Button orderButton = view.FindViewById<Button>(Resource.Id.orderButton);
+            orderButton.Tag = position;
             if (convertView == null)
             {
-                view.FindViewById<Button>(Resource.Id.orderButton).Click += (sender, e) =>
+                orderButton.Click += (sender, e) =>
                 {
                     Intent orderIntent = new Intent(AutofacApp.MainActivity, typeof(OrderActivity));
                     // The order travels as JSON under the "selectedOrder" key, so OrderActivity must
