@@ -21,24 +21,6 @@ namespace Android.Interfaces
     using Animation = Android.Views.Animations.Animation;
 
     /// <summary>
-    /// Contract the main screen exposes to the panels it opens, so they can close themselves and
-    /// report a chosen store.
-    /// </summary>
-    public interface IMainScreenView
-    {
-        Activity MainActivity { get; set; }
-        RelativeLayout View { get; }
-        void HideRewards();
-        void HideOrderHistory();
-        void HideAccount();
-        void HideStores();
-        /// <summary>
-        /// Called by the store chooser; persists the choice and makes the order button usable.
-        /// </summary>
-        void SelectedLocation(MerchantLocation merchantLocation);
-    }
-
-    /// <summary>
     /// Main screen: inflates once, restores the saved store, shows the tutorial on first run, and
     /// opens overlay panels by tap or swipe.
     /// </summary>
