@@ -46,8 +46,7 @@ namespace Library
                 st = "0000" + st;
                 string s = st.Right(4), hs = s.Left(2), ms = s.Right(2);
                 int h = Convert.ToInt32(hs), m = Convert.ToInt32(ms);
-                TimeSpan t = new TimeSpan(0, h, m, 0);
-                return t;
+                return new TimeSpan(0, h, m, 0);
             }
         }
 
@@ -58,8 +57,7 @@ namespace Library
                 // Stop time can pass 24 hours when the span runs past midnight.
                 TimeSpan t = this.StartTime;
                 TimeSpan d = TimeSpan.FromTicks(this.DurationInTicks);
-                TimeSpan sto = t.Add(d);
-                return sto;
+                return t.Add(d);
             }
         }
 

@@ -8,7 +8,7 @@ namespace Library
 
         IMobileApplicationProfile Get();
 
-        void Save(IMobileApplicationProfile appVersion);
+        void Save(IMobileApplicationProfile profile);
 
         void Delete();
 
