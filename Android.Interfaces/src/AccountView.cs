@@ -118,7 +118,7 @@ namespace Android.Interfaces
                 // return the same instance, so handlers are attached once per AccountView.
                 if (this.view == null)
                 {
-                    LayoutInflater inflater = (LayoutInflater)(AutofacApp.AppContext.GetSystemService("layout_inflater"));
+                    LayoutInflater inflater = (LayoutInflater)AutofacApp.AppContext.GetSystemService(Context.LayoutInflaterService);
                     
                     this.view = inflater.Inflate(Resource.Layout.AccountView, null) as RelativeLayout;
                     homeButton = view.FindViewById<ImageButton>(Resource.Id.homeButton);
@@ -487,7 +487,7 @@ namespace Android.Interfaces
 
                 if (view == null)
                 {
-                    LayoutInflater inflater = (LayoutInflater)(AutofacApp.AppContext.GetSystemService("layout_inflater"));
+                    LayoutInflater inflater = (LayoutInflater)AutofacApp.AppContext.GetSystemService(Context.LayoutInflaterService);
                     
                     view = inflater.Inflate(Resource.Layout.PaymentMethodListItem, null);
                 }

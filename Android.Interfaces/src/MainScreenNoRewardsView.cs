@@ -67,7 +67,7 @@ namespace Android.Interfaces
 				// The layout is built once, on first access. Later calls return the same view with
 				// its handlers, so the click and touch handlers are never attached twice.
 				if (view == null) {
-					LayoutInflater inflater = (LayoutInflater) AutofacApp.AppContext.GetSystemService ("layout_inflater");
+					LayoutInflater inflater = (LayoutInflater) AutofacApp.AppContext.GetSystemService (Context.LayoutInflaterService);
 					view = (RelativeLayout)inflater.Inflate (Resource.Layout.MainScreenNoRewardsView, null);
 
 					// The detector needs every touch on the root layout. OnDown returns true so

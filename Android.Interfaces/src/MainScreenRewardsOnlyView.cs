@@ -6,6 +6,7 @@ using Android.Views;
 using Android.Widget;
 using Android.Views.Animations;
 using Android.App;
+using Android.Content;
 using Android.Graphics.Drawables;
 
 namespace Android.Interfaces
@@ -37,7 +38,7 @@ namespace Android.Interfaces
 			get
 			{
 				if (view == null) {
-					LayoutInflater inflater = (LayoutInflater) AutofacApp.AppContext.GetSystemService ("layout_inflater");
+					LayoutInflater inflater = (LayoutInflater) AutofacApp.AppContext.GetSystemService (Context.LayoutInflaterService);
 					view = (RelativeLayout)inflater.Inflate (Resource.Layout.MainScreenRewardsOnlyView, null);
 
 					view.FindViewById<RelativeLayout> (Resource.Id.backgroundViewImage).SetBackgroundResource (AutofacApp.AppConfiguration.BackgroundImageResource);

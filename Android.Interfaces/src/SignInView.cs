@@ -136,8 +136,8 @@ namespace Android.Interfaces
                             if (SignInComplete != null)
                             {
                                 InputMethodManager imm = (InputMethodManager)AutofacApp.AppContext.GetSystemService(Context.InputMethodService);
-                                imm.HideSoftInputFromWindow(passwordText.WindowToken, 0);
-                                imm.HideSoftInputFromWindow(emailText.WindowToken, 0);
+                                imm.HideSoftInputFromWindow(passwordText.WindowToken, HideSoftInputFlags.None);
+                                imm.HideSoftInputFromWindow(emailText.WindowToken, HideSoftInputFlags.None);
                       
                                 SignInComplete.Invoke(session); 
                             }

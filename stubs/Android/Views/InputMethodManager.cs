@@ -8,7 +8,6 @@ namespace Android.Views.InputMethods
 	public class InputMethodManager : Java.Lang.Object
 	{
 		public bool HideSoftInputFromWindow(IBinder windowToken, HideSoftInputFlags flags) => true;
-		public bool HideSoftInputFromWindow(IBinder windowToken, int flags) => true;
 	}
 }
 
