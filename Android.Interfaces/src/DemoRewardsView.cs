@@ -159,7 +159,7 @@ namespace Android.Interfaces
                           {
                               var cardNumber = userInfo.LoyaltyAccounts[0].AccountNumber;
                               var merchantId = AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0];
-                              await userService.LoadRewardCard(authenticationService.GetSession(), AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0], userInfo.LoyaltyAccounts[0].AccountNumber, 25);
+                              await userService.LoadRewardCard(authenticationService.GetSession(), merchantId, cardNumber, 25);
 
                               this.UpdateAuthentication();
                           }

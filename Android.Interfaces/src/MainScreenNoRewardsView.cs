@@ -150,7 +150,7 @@ namespace Android.Interfaces
 					try
 					{
 						//a readable last session means the app has been run before
-						DateTime lastSessionLaunchDate = fileManager.ReadLastSession();
+						fileManager.ReadLastSession();
 						EnableGestures();
 					}
 					catch(Exception)

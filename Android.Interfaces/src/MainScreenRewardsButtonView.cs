@@ -121,7 +121,7 @@ namespace Android.Interfaces
                     // tutorial is shown and gestures stay off until it is dismissed.
                     try
                     {
-                        var lastSession = fileManager.ReadLastSession();
+                        fileManager.ReadLastSession();
                         EnableGestures();
                     }
                     catch (Exception ex)

@@ -149,10 +149,9 @@ namespace Android.Interfaces
 					
 					try
 					{
-						// The value is unused; the call only tests whether a session was saved
-						// before. If reading fails, this is taken as a first launch and the
-						// tutorial is shown.
-						System.DateTime lastSession = fileManager.ReadLastSession();
+						// The call only tests whether a session was saved before. If reading fails,
+						// this is taken as a first launch and the tutorial is shown.
+						fileManager.ReadLastSession();
 						// Gestures stay off until this point, so a first launch cannot open panels
 						// over the tutorial.
 						this.EnableGestures();

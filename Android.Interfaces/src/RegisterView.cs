@@ -57,8 +57,7 @@ namespace Android.Interfaces
                 if (this.view == null)
                 {
                     var inflater = (LayoutInflater)AutofacApp.AppContext.GetSystemService(Context.LayoutInflaterService);
-                    var view = inflater.Inflate(Interfaces.Resource.Layout.SignUpView, null);
-                    this.view = view;
+                    this.view = inflater.Inflate(Interfaces.Resource.Layout.SignUpView, null);
                     // Both submit buttons get a pressed/normal colour drawable built from
                     // configuration colour strings.
                     view.FindViewById<Button>(Resource.Id.stepOneNextButton).SetBackgroundDrawable(convertColorIntoBitmap(AutofacApp.AppConfiguration.SignInNextSubmitButtonColorPress, AutofacApp.AppConfiguration.SignInNextSubmitButtonColor));

@@ -120,7 +120,7 @@ namespace Android.Interfaces
 						{
 							// Only the first merchant id is used; an empty MerchantIds list, like a
 							// failed call, ends in a toast with the error.
-							var user = userService.CreateRewardCard(authenticationService.GetSession(), AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0]);
+							userService.CreateRewardCard(authenticationService.GetSession(), AutofacApp.AppConfiguration.CurrentApp.MerchantIds[0]);
 							UpdateAuthentication();
 						}
 						catch (System.Exception ex)
@@ -238,7 +238,7 @@ namespace Android.Interfaces
 				}
 				catch (System.Exception e)
 				{
-					Console.WriteLine(e.Message.ToString());
+					Console.WriteLine(e.Message);
 				}
 			}
 			else
@@ -304,7 +304,7 @@ namespace Android.Interfaces
 			// load of cards.
 			if (pager.Adapter != null)
 			{
-				CirclePageIndicator titleIndicator = (CirclePageIndicator)view.FindViewById<CirclePageIndicator>(Resource.Id.titles);
+				CirclePageIndicator titleIndicator = view.FindViewById<CirclePageIndicator>(Resource.Id.titles);
 				titleIndicator.SetViewPager(pager);
 			}
 		}

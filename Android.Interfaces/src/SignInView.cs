@@ -121,7 +121,7 @@ namespace Android.Interfaces
                     {
                         // The service is resolved on each tap rather than cached, so the container
                         // registration in force at click time is used.
-                        IAuthenticationService authenticationService = AutofacApp.Container.Resolve<IAuthenticationService>() as IAuthenticationService;
+                        IAuthenticationService authenticationService = AutofacApp.Container.Resolve<IAuthenticationService>();
                         AuthenticationSession session = authenticationService.Authenticate(new AuthenticationCredentials
                         {
                             UserName = emailText.Text,

@@ -56,7 +56,7 @@ namespace Android.PelreLix {
 				}
 				// VersionName must parse as a dotted number such as "2.1.0"; System.Version throws
 				// on any other text, and nothing on this thread catches it.
-				string bundleVersionString = this.ApplicationContext.PackageManager.GetPackageInfo(AutofacApp.AppContext.PackageName, 0).VersionName.ToString();
+				string bundleVersionString = this.ApplicationContext.PackageManager.GetPackageInfo(AutofacApp.AppContext.PackageName, 0).VersionName;
 				System.Version bundleVersion = new System.Version (bundleVersionString);
 				// SingleOrDefault throws if the server lists the installed version more than once;
 				// an installed version not in the list skips the update check.
@@ -132,7 +132,7 @@ namespace Android.PelreLix {
 			// closes the activity.
 			builder.SetCancelable (false);
 			builder.SetPositiveButton ("Update", (object sender, DialogClickEventArgs e) => {
-				(this as IMainActivity).OpenUrl (updateUrl);
+				OpenUrl (updateUrl);
 			});
 			builder.SetNegativeButton ("Cancel", (object sender, DialogClickEventArgs e) => {
 				if(required){
