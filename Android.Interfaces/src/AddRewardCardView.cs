@@ -57,7 +57,7 @@ namespace Android.Interfaces
                     var inflater = (LayoutInflater)AutofacApp.AppContext.GetSystemService (Context.LayoutInflaterService);
                     view = (RelativeLayout)inflater.Inflate (Resource.Layout.AddCardView, null);
 
-                    view.FindViewById<ImageView> (Resource.Id.cardBackgroundImage).SetImageResource (AutofacApp.AppConfiguration.RewardsCardBackImageResouce);
+                    view.FindViewById<ImageView> (Resource.Id.cardBackgroundImage).SetImageResource (AutofacApp.AppConfiguration.RewardsCardBackImageResource);
 
                     addButton = view.FindViewById<Button>(Resource.Id.addButton);
                     addButton.SetBackgroundColor (Color.ParseColor(AutofacApp.AppConfiguration.SignInNextSubmitButtonColor));

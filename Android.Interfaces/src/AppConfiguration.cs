@@ -28,7 +28,7 @@ namespace Android.Interfaces
 		public string SignInNextSubmitButtonColorPress { get { return ColorString(Resource.Color.defaultSignInButtonColorPress); } }
 
 		public int RewardsCardFrontImageResource { get { return Resource.Drawable.default_card_front; } }
-		public int RewardsCardBackImageResouce { get { return Resource.Drawable.default_card_back; } }
+		public int RewardsCardBackImageResource { get { return Resource.Drawable.default_card_back; } }
 
 		public int RewardsOnlyRewardsButtonPressed { get; set; } = Resource.Drawable.default_button_states;
 		public int RewardsOnlyRewardsButtonNormal { get; set; } = Resource.Drawable.default_button_states;

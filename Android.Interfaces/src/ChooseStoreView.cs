@@ -89,8 +89,8 @@ namespace Android.Interfaces
                 {
                     // Copies the current location and swaps in the store's coordinates, so
                     // DistanceTo compares two Location objects.
-                    var httpsCurrentLocation = new Location(currentLocation) { Latitude = location.GeoLat, Longitude = location.GeoLon };
-                    var distance = currentLocation.DistanceTo(httpsCurrentLocation);
+                    var storeLocation = new Location(currentLocation) { Latitude = location.GeoLat, Longitude = location.GeoLon };
+                    var distance = currentLocation.DistanceTo(storeLocation);
                     // DistanceTo returns meters and 1609.344 meters make one mile, so 2414 m
                     // becomes "1.5 mi".
                     var miDistance = Math.Round(distance / 1609.344, 1).ToString() + " mi";
@@ -451,10 +451,9 @@ namespace Android.Interfaces
 
         public bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY)
         {
-            // Thresholds are raw screen pixels; swipeMaxOffPath is compared with fling velocity,
-            // not with an off-path distance.
+            // Thresholds are raw screen pixels, and pixels per second for the velocity.
             const int swipeMinDistance = 120;
-            const int swipeMaxOffPath = 200;
+            const int swipeThresholdVelocity = 200;
             var dx = Math.Abs(e1.GetX() - e2.GetX());
             var dy = Math.Abs(e1.GetY() - e2.GetY());
             Console.WriteLine("DX: " + dx + " DY: " + dy);
@@ -462,13 +461,13 @@ namespace Android.Interfaces
             // The larger of the horizontal and vertical movement picks which axis is tested.
             if (dx > dy)
             {
-                if ((e1.GetX() - e2.GetX()) > swipeMinDistance && Math.Abs(velocityX) > swipeMaxOffPath)
+                if ((e1.GetX() - e2.GetX()) > swipeMinDistance && Math.Abs(velocityX) > swipeThresholdVelocity)
                 {
                     Console.WriteLine("Swipe Left");
                     return false; // Left swipe
                 }
 
-                if ((e2.GetX() - e1.GetX()) > swipeMinDistance && Math.Abs(velocityX) > swipeMaxOffPath)
+                if ((e2.GetX() - e1.GetX()) > swipeMinDistance && Math.Abs(velocityX) > swipeThresholdVelocity)
                 {
                     Console.WriteLine("Swipe Right");
                     return false; // Right swipe
@@ -476,7 +475,7 @@ namespace Android.Interfaces
             }
             else
             {
-                if ((e1.GetY() - e2.GetY()) > swipeMinDistance && Math.Abs(velocityY) > swipeMaxOffPath)
+                if ((e1.GetY() - e2.GetY()) > swipeMinDistance && Math.Abs(velocityY) > swipeThresholdVelocity)
                 {
                     Console.WriteLine("Swipe Up");
                     return false; // Up swipe
@@ -484,7 +483,7 @@ namespace Android.Interfaces
 
                 // A downward fling longer than 120 px and faster than 200 closes the store screen;
                 // other swipes only log.
-                if ((e2.GetY() - e1.GetY()) > swipeMinDistance && Math.Abs(velocityY) > swipeMaxOffPath)
+                if ((e2.GetY() - e1.GetY()) > swipeMinDistance && Math.Abs(velocityY) > swipeThresholdVelocity)
                 {
                     Console.WriteLine("Swipe Down");
                     HideChooseStore();

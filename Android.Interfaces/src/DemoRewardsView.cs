@@ -193,8 +193,8 @@ namespace Android.Interfaces
                     UpdateAuthentication();
                 }
             };
-            var myFadeInAnimation = AnimationUtils.LoadAnimation(AutofacApp.AppContext, Resource.Animation.slideInFromRight);
-            signInView.View.StartAnimation(myFadeInAnimation);
+            var slideInFromRightAnimation = AnimationUtils.LoadAnimation(AutofacApp.AppContext, Resource.Animation.slideInFromRight);
+            signInView.View.StartAnimation(slideInFromRightAnimation);
             // The slide-in starts before the view is attached and plays once it is drawn.
             view.AddView(signInView.View);
             ((RelativeLayout.LayoutParams)(signInView.View.LayoutParameters)).AddRule(LayoutRules.AlignParentTop);

@@ -39,7 +39,7 @@ namespace Android.Interfaces
 		string SignInNextSubmitButtonColorPress { get; }
 
 		int RewardsCardFrontImageResource { get; }
-		int RewardsCardBackImageResouce { get; }
+		int RewardsCardBackImageResource { get; }
 
 		/// <summary>
 		/// Pressed and normal image pairs for the rewards, account and stores buttons.

@@ -59,7 +59,7 @@ namespace Android.Interfaces
             balanceText.Text = "Balance: " + account.UsdBalance.ToString("C");
             pointsText.Text = "Points: " + account.PointBalance.ToString();
 
-            Bitmap backBitmap = BitmapFactory.DecodeResource(this.Resources, AutofacApp.AppConfiguration.RewardsCardBackImageResouce);
+            Bitmap backBitmap = BitmapFactory.DecodeResource(this.Resources, AutofacApp.AppConfiguration.RewardsCardBackImageResource);
             // Decoded resources are immutable, so a mutable ARGB copy is needed before a Canvas
             // can draw on it.
             Bitmap mutableBitmap = backBitmap.Copy(Bitmap.Config.Argb8888, true);

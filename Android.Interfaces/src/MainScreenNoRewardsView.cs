@@ -270,9 +270,9 @@ namespace Android.Interfaces
 		{
 			// The location goes to the order activity as JSON in the "selectedLocation" extra.
 			// This is only reached when selectedMerchantLocation is not null.
-			Intent orderActivity = new Intent(MainActivity, typeof(OrderActivity));
-			orderActivity.PutExtra ("selectedLocation", JsonConvert.SerializeObject (selectedMerchantLocation));
-			MainActivity.StartActivity (orderActivity);
+			Intent orderActivityIntent = new Intent(MainActivity, typeof(OrderActivity));
+			orderActivityIntent.PutExtra ("selectedLocation", JsonConvert.SerializeObject (selectedMerchantLocation));
+			MainActivity.StartActivity (orderActivityIntent);
 		}
 
 		/// <summary>
@@ -329,7 +329,7 @@ namespace Android.Interfaces
 		public bool OnFling (MotionEvent e1, MotionEvent e2, float velocityX, float velocityY)
 		{
 			if (gesturesEnabled == true) {
-				float eventDelta = 120;
+				float swipeMinDistance = 120;
 				float velocityThreshold = 200;
 
 				float dx = Math.Abs (e1.GetX () - e2.GetX ());
@@ -340,27 +340,27 @@ namespace Android.Interfaces
 				// The larger of the two movements decides the axis, so a diagonal swipe only ever
 				// counts as horizontal or vertical, never both.
 				if (dx > dy) {
-					if ((e1.GetX () - e2.GetX ()) > eventDelta && Math.Abs (velocityX) > velocityThreshold) {
+					if ((e1.GetX () - e2.GetX ()) > swipeMinDistance && Math.Abs (velocityX) > velocityThreshold) {
 						Console.WriteLine ("Swipe Left");
 						ShowAccount ();
 						return false;
 					}
 
-					if ((e2.GetX () - e1.GetX ()) > eventDelta && Math.Abs (velocityX) > velocityThreshold) {
+					if ((e2.GetX () - e1.GetX ()) > swipeMinDistance && Math.Abs (velocityX) > velocityThreshold) {
 						Console.WriteLine ("Swipe Right");
 						ShowHistory ();
 						return false;
 					}
 				} else {
 
-					if ((e1.GetY () - e2.GetY ()) > eventDelta && Math.Abs (velocityY) > velocityThreshold) {
+					if ((e1.GetY () - e2.GetY ()) > swipeMinDistance && Math.Abs (velocityY) > velocityThreshold) {
 						Console.WriteLine ("Swipe Up");
 						ShowStores ();
 						return false;
 					}
 
 					// A downward swipe is detected but opens nothing.
-					if ((e2.GetY () - e1.GetY ()) > eventDelta && Math.Abs (velocityY) > velocityThreshold) {
+					if ((e2.GetY () - e1.GetY ()) > swipeMinDistance && Math.Abs (velocityY) > velocityThreshold) {
 						Console.WriteLine ("Swipe Down");
 						return false;
 					}

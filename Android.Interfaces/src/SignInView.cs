@@ -24,7 +24,7 @@ namespace Android.Interfaces
         private EditText passwordText;
         private Button signInButton;
         private ImageButton cancelButton;
-        private Button forgotPasswodButton;
+        private Button forgotPasswordButton;
         private Activity parent;
 
         public SignInView()
@@ -62,9 +62,9 @@ namespace Android.Interfaces
                     passwordText = view.FindViewById<EditText>(Resource.Id.passwordText);
                     signInButton = view.FindViewById<Button>(Resource.Id.signInButton);
                     cancelButton = view.FindViewById<ImageButton>(Resource.Id.cancelButton);
-                    forgotPasswodButton = view.FindViewById<Button>(Resource.Id.forgotPasswordButton);
+                    forgotPasswordButton = view.FindViewById<Button>(Resource.Id.forgotPasswordButton);
 
-                    forgotPasswodButton.Click += (sender, e) =>
+                    forgotPasswordButton.Click += (sender, e) =>
                     {
                         // An AlertDialog needs an activity context, which is why the application
                         // context is not used here.

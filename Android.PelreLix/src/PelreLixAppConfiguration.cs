@@ -27,7 +27,7 @@ namespace Android.PelreLix {
 		public string SignInNextSubmitButtonColorPress { get { return "#7F0000"; } }
 
 		public int RewardsCardFrontImageResource { get { return Resource.Drawable.default_card_front; } }
-		public int RewardsCardBackImageResouce { get { return Resource.Drawable.default_card_back; } }
+		public int RewardsCardBackImageResource { get { return Resource.Drawable.default_card_back; } }
 
 		public int RewardsOnlyRewardsButtonPressed { get; set; } = Resource.Drawable.rewards300;
 		public int RewardsOnlyRewardsButtonNormal { get; set; } = Resource.Drawable.rewards300;

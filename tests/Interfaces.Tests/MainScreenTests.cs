@@ -186,7 +186,7 @@ namespace InterfacesTests
 		public string SignInNextSubmitButtonColor => c.SignInNextSubmitButtonColor;
 		public string SignInNextSubmitButtonColorPress => c.SignInNextSubmitButtonColorPress;
 		public int RewardsCardFrontImageResource => c.RewardsCardFrontImageResource;
-		public int RewardsCardBackImageResouce => c.RewardsCardBackImageResouce;
+		public int RewardsCardBackImageResource => c.RewardsCardBackImageResource;
 		public int RewardsOnlyRewardsButtonPressed { get => c.RewardsOnlyRewardsButtonPressed; set => c.RewardsOnlyRewardsButtonPressed = value; }
 		public int RewardsOnlyRewardsButtonNormal { get => c.RewardsOnlyRewardsButtonNormal; set => c.RewardsOnlyRewardsButtonNormal = value; }
 		public int RewardsOnlyAccountButtonPressed { get => c.RewardsOnlyAccountButtonPressed; set => c.RewardsOnlyAccountButtonPressed = value; }
